@@ -1,0 +1,10 @@
+using mitetia.BaseTypes;
+
+namespace mitetia.common {
+    /// <summary>
+    /// Plain string value with no extra rules.
+    /// </summary>
+    public class municipalityType : mitetiaString {
+
+    } /* municipalityType */
+}

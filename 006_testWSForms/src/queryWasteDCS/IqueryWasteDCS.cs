@@ -1,0 +1,14 @@
+namespace test_WS_Forms.queryWasteDCS {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="queryWasteDCS.IqueryWasteDCS")]
+    public interface IqueryWasteDCS {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteDCS/queryWasteDCS", ReplyAction="http://tempuri.org/IqueryWasteDCS/queryWasteDCSResponse")]
+        test_WS_Forms.queryWasteDCS.OutWasteDCSResponseXML queryWasteDCS(test_WS_Forms.queryWasteDCS.queryWasteDCSXML request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteDCS/queryWasteDCS", ReplyAction="http://tempuri.org/IqueryWasteDCS/queryWasteDCSResponse")]
+        System.Threading.Tasks.Task<test_WS_Forms.queryWasteDCS.OutWasteDCSResponseXML> queryWasteDCSAsync(test_WS_Forms.queryWasteDCS.queryWasteDCSXML request);
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Xml;
+using Result;
+
+namespace GetWasteNTPDFResponseXML
+{
+    /// <summary>
+    /// Holds the PDF request response. Only generatedPDF is read back, and result is never filled
+    /// by CargarXml.
+    /// </summary>
+    public class getWasteNTPDFResponseXML
+    {
+
+        public getWasteNTPDFResponseXML() { }
+
+        protected result _result;
+        protected string _generatedPDF;
+        public result result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+        public string generatedPDF
+        {
+            get { return _generatedPDF; }
+            set { _generatedPDF = value; }
+        }
+
+        public void CargarXml(XmlNode obj_raiz)
+        {
+            foreach (XmlNode xNodes in obj_raiz.ChildNodes)
+            {
+                switch (xNodes.Name.ToLower())
+                {
+
+                    case "getwastentpdfresponse":
+                        foreach (XmlNode xNodes2 in xNodes.ChildNodes)
+                        {
+                            switch (xNodes2.Name.ToLower())
+                            {
+                                case "generatedpdf":
+                                    // An empty generatedPDF element leaves the value null, so
+                                    // Serializar omits that element.
+                                    if (xNodes2.ChildNodes[0] != null)
+                                    {
+                                        _generatedPDF = xNodes2.ChildNodes[0].Value;
+                                    }
+                                    break;
+
+                            }
+                        }
+                        break;
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Emits an empty ns1:result element. The root is named sendWasteNTResponse.
+        /// </summary>
+        public XmlNode Serializar(XmlDocument doc)
+        {
+            XmlNode xReceiveWasteNTResponse = null;
+            XmlNode xPersonCode = null;
+            XmlNode xElemento = null;
+            XmlNode xValor = null;
+
+            xReceiveWasteNTResponse = doc.CreateElement("sendWasteNTResponse");
+            xPersonCode = doc.CreateElement("ns1:result");
+            xReceiveWasteNTResponse.AppendChild(xPersonCode);
+
+            if (generatedPDF != null)
+            {
+                xElemento = doc.CreateElement("ns1:generatedPDF");
+                xValor = doc.CreateNode(XmlNodeType.Text, "", "");
+                xValor.Value = _generatedPDF;
+                xElemento.AppendChild(xValor);
+                xReceiveWasteNTResponse.AppendChild(xElemento);
+            }
+            return xReceiveWasteNTResponse;
+        }
+        /// <summary>
+        /// Same output as the one-argument overload, except that a deep copy of xNodes, imported
+        /// into doc, becomes the content of ns1:result.
+        /// </summary>
+        public XmlNode Serializar(XmlDocument doc, XmlNode xNodes)
+        {
+            XmlNode xReceiveWasteNTResponse = null;
+            XmlNode xPersonCode = null;
+            XmlNode xElemento = null;
+            XmlNode xValor = null;
+
+            xReceiveWasteNTResponse = doc.CreateElement("sendWasteNTResponse");
+            xPersonCode = doc.CreateElement("ns1:result");
+            if (xNodes != null)
+            {
+                XmlNode xNodestemp = doc.ImportNode(xNodes, true);
+                xPersonCode.AppendChild(xNodestemp);
+            }
+            xReceiveWasteNTResponse.AppendChild(xPersonCode);
+
+            if (generatedPDF != null)
+            {
+                xElemento = doc.CreateElement("ns1:generatedPDF");
+                xValor = doc.CreateNode(XmlNodeType.Text, "", "");
+                xValor.Value = _generatedPDF;
+                xElemento.AppendChild(xValor);
+                xReceiveWasteNTResponse.AppendChild(xElemento);
+            }
+            return xReceiveWasteNTResponse;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using ResultOK;
+using ResultWrong;
+using ResultCodification;
+
+namespace Result
+{
+    /// <summary>
+    /// Service result: an OK part, any number of warnings and a wrong part.
+    /// </summary>
+    public class result
+    {
+        protected ResultOK.resultOK _resultOk;
+        protected List<resultCodification> _resultWarning;
+        protected resultWrong _resultWrong;
+
+        public ResultOK.resultOK resultOk
+        {
+            get { return _resultOk; }
+            set { _resultOk = value; }
+        }
+
+        public List<resultCodification> resultWarning
+        {
+            get { return _resultWarning; }
+            set { _resultWarning = value; }
+        }
+
+        public resultWrong resultWrong
+        {
+            get { return _resultWrong; }
+            set { _resultWrong = value; }
+        }
+
+        public void CargarXml(XmlNode obj_raiz)
+        {
+            foreach (XmlNode nodo in obj_raiz.ChildNodes)
+            {
+                switch (nodo.Name.ToLower())
+                {
+                    case "resultok":
+                        resultOk = new resultOK();
+                        resultOk.CargarXml(nodo);
+                        break;
+                    // Each resultWarning element adds one entry. The list stays null when there
+                    // are none.
+                    case "resultwarning":
+                        if (_resultWarning == null)
+                        {
+                            _resultWarning = new List<resultCodification>();
+                        }
+                        resultCodification entidad = new resultCodification();
+                        entidad.CargarXml(nodo);
+                        _resultWarning.Add(entidad);
+                        break;
+                    case "resultwrong":
+                        resultWrong = new resultWrong();
+                        resultWrong.CargarXml(nodo);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns a single node, the last one assigned to dcs. When resultWrong is set, its
+        /// element replaces the resultOK element as the return value.
+        /// </summary>
+        public XmlNode Serializar(XmlDocument doc)
+        {
+            XmlNode dcs = null,
+                    dcsElementos;
+
+            if (resultOk != null)
+            {
+                dcs = doc.CreateElement("resultOK");
+                dcs.AppendChild(_resultOk.Serializar(doc));
+            }
+
+            // Warnings are appended under the resultOK element, so resultOk must be non-null
+            // whenever warnings exist, or dcs is null and AppendChild throws.
+            if (resultWarning != null)
+            {
+                dcsElementos = null;
+                foreach (resultCodification ResultCodif in _resultWarning)
+                {
+                    dcsElementos = doc.CreateElement("resultWarning");
+                    dcs.AppendChild(ResultCodif.Serializar(doc, dcsElementos));
+                }
+            }
+
+            if (resultWrong != null)
+            {
+                dcs = doc.CreateElement("resultWrong");
+                dcs.AppendChild(_resultWrong.Serializar(doc));
+            }
+            return dcs;
+        }
+    }
+}
