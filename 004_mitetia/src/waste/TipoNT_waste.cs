@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using mitetia.mitetiaExceptions;
-using mitetia.mitetiaClasses;
 using mitetia.BaseTypes;
 using mitetia.common;
 using mitetia.waste.Support;

@@ -1,5 +1,4 @@
 using mitetia.BaseTypes;
-using mitetia.BaseTypes.mitetiaCodigos;
 
 namespace mitetia.waste.Support
 {

@@ -1,5 +1,4 @@
 using mitetia.BaseTypes;
-using mitetia.BaseTypes.mitetiaCodigos;
 using mitetia.common;
 using mitetia.mitetiaExceptions;
 using System;
