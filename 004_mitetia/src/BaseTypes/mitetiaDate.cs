@@ -18,13 +18,13 @@ namespace mitetia.BaseTypes
 
         public DateTime obj_Valor
         {
-            get { return (DateTime)_obj_valor; }
+            get { return Convert.ToDateTime(_obj_valor); }
             set { _obj_valor = value; }
         }
 
         /// <summary>
         /// Month and day are zero-padded and the year is not, so 5 March 2009 exports as
-        /// "2009-03-05". The getter cast means the value must be a DateTime.
+        /// "2009-03-05". The getter converts loaded text, so a date read from an element exports too.
         /// </summary>
         public override string exportar()
         {

@@ -26,11 +26,7 @@ namespace mitetia.BaseTypes
                 if (_obj_valor is decimal)
                     return (decimal)_obj_valor;
 
-                CultureInfo obj_info = System.Globalization.CultureInfo.InstalledUICulture;
-                NumberFormatInfo obj_formatoNumero = obj_info.NumberFormat;
-                obj_formatoNumero.NumberDecimalSeparator = ".";
-
-                return decimal.Parse((string)_obj_valor, obj_formatoNumero); 
+                return decimal.Parse((string)_obj_valor, NumberFormatInfo.InvariantInfo);
             }
             set { _obj_valor = value; }
         }

@@ -1,8 +1,8 @@
 namespace mitetia.BaseTypes
 {
     /// <summary>
-    /// Int leaf. The getter casts the stored object directly, so it expects an int as set through
-    /// the constructor or setter.
+    /// Int leaf. The getter converts the stored object, so it reads an int set in code as well as
+    /// loaded text.
     /// </summary>
     public class mitetiaInteger : mitetiaBaseType
     {
@@ -17,7 +17,7 @@ namespace mitetia.BaseTypes
 
         public int int_Valor
         {
-            get { return (int)_obj_valor; }
+            get { return System.Convert.ToInt32(_obj_valor); }
             set { _obj_valor = value; }
         }
     }

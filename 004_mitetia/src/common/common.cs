@@ -934,7 +934,7 @@ namespace mitetia.common
 			{
 				case "NIF":
 					this._obj_NIF				= new NIFType();
-					this._obj_NIF.str_Valor	= obj_XMLNode.Value;
+					this._obj_NIF.LoadXML(obj_XMLNode);
 					break;
 				case "centerID":
 					this._obj_CenterID				= new centerIdType();
@@ -959,7 +959,7 @@ namespace mitetia.common
 			}
 			if(this._obj_CenterID != null)
 			{
-				obj_Temporal						= obj_XMLNode.OwnerDocument.CreateElement("center");
+				obj_Temporal						= obj_XMLNode.OwnerDocument.CreateElement("centerID");
 				obj_XMLNode.AppendChild(obj_Temporal);
 				this._obj_CenterID.SaveXML(obj_Temporal);
 			}
