@@ -25,10 +25,10 @@ namespace DAL
         private NHibernate.ISessionFactory aSesionFactory;
         private ITrazador aObjTrazador;
         /// <summary>
-        /// Compared with OracleException.Number; either duplicate-key value is turned into
-        /// DALErrorClaveDuplicadaEx.
+        /// Compared with OracleException.Number: Oracle's unique-constraint violation (ORA-00001),
+        /// or 70000 raised by a trigger; either is turned into DALErrorClaveDuplicadaEx.
         /// </summary>
-        private int ERR_CLAVE_DUPLICADA = 2627;
+        private int ERR_CLAVE_DUPLICADA = 1;
         private int ERR_CLAVE_DUPLICADA_ALTERNATIVA = 70000;
         /// <summary>
         /// Oracle error number that is turned into DALErrorBorradoVirtualCascada.
@@ -537,7 +537,7 @@ namespace DAL
                 }
                 // Cast to OracleCommand makes this method usable only with the Oracle provider
                 // connection.
-                System.Data.IDbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
+                System.Data.Common.DbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
                 c_comando.Connection = aObjSesion.Connection;
                 c_comando.CommandText = pStrComando;
                 // Enlisting ties the raw command to the session's current transaction on the
@@ -592,7 +592,7 @@ namespace DAL
                 {
                     c_itransaccion = aObjTransaccion;
                 }
-                System.Data.IDbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
+                System.Data.Common.DbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
                 c_comando.Connection = aObjSesion.Connection;
                 c_comando.CommandText = pStrComando;
                 c_comando.CommandType = pComandType;
@@ -656,7 +656,7 @@ namespace DAL
                     c_itransaccion = aObjTransaccion;
                 }
                 Int32 result;
-                System.Data.IDbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
+                System.Data.Common.DbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
                 c_comando.Connection = aObjSesion.Connection;
                 c_comando.CommandText = pStrComando;
                 c_comando.CommandType = pComandType;

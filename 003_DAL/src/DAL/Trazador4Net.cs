@@ -6,10 +6,10 @@ namespace DAL
     internal class Trazador4Net
     {
         /// <summary>
-        /// Ordinary method named New, not a constructor; log4net XML configuration is loaded only
-        /// if some code calls it.
+        /// Loads the log4net configuration (the log4net section of the program's .config) when a
+        /// tracer is created.
         /// </summary>
-        public void New()
+        public Trazador4Net()
         {
             log4net.Config.XmlConfigurator.Configure();
         }
