@@ -33,6 +33,9 @@ namespace Oracle.DataAccess.Client
         /// <summary>Changes the database of the open connection.</summary>
         public override void ChangeDatabase(string p_baseDatos) => c_conexion.ChangeDatabase(p_baseDatos);
 
+        /// <summary>Schema collection of the server (NHibernate reads its ReservedWords).</summary>
+        public override DataTable GetSchema(string p_coleccion) => c_conexion.GetSchema(p_coleccion);
+
         /// <summary>Opens the connection; a failure is an OracleException.</summary>
         public override void Open() => OracleException.Traducir(() => { c_conexion.Open(); return 0; });
 
