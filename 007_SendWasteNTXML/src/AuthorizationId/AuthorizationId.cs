@@ -7,6 +7,7 @@ namespace AuthorizationId
     /// Authorization identifier made of a number, a free text and its effects, each held as a child
     /// element.
     /// </summary>
+    [Serializable]
     public class authorizationId
     {
         #region Variables protegidas

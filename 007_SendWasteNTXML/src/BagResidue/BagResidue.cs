@@ -6,6 +6,7 @@ namespace BagResidue
     /// <summary>
     /// Residue code and description carried as attributes.
     /// </summary>
+    [Serializable]
     public class bagResidue
     {
         #region Variables protegidas

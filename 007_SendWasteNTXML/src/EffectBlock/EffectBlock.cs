@@ -70,6 +70,8 @@ namespace EffectBlock
 
         public XmlNode Serializar(XmlDocument doc)
         {
+            // effect and effectObservations are siblings, so they are returned in a fragment.
+            XmlNode xml_fragmento = doc.CreateDocumentFragment();
             XmlNode xml_obj_raiz = null;
             XmlNode xml_sub = null;
             XmlNode xml_sub1 = null;
@@ -85,20 +87,19 @@ namespace EffectBlock
                 xml_sub1.Value = _effectDescription;
                 xml_obj_raiz.Attributes.SetNamedItem(xml_sub1);
             }
-            doc.AppendChild(xml_obj_raiz);
+            xml_fragmento.AppendChild(xml_obj_raiz);
 
-            // The observations element is added only when set, as a child of the effect element.
+            // The observations element is added only when set, after the effect element.
             if (effectObservations != null)
             {
-                xml_sub = doc.CreateElement("effectObservation");
+                xml_sub = doc.CreateElement("effectObservations");
                 xml_sub1 = doc.CreateNode(XmlNodeType.Text, "", "");
                 xml_sub1.Value = _effectObservations;
                 xml_sub.AppendChild(xml_sub1);
-                xml_obj_raiz.AppendChild(xml_sub);
-                doc.AppendChild(xml_obj_raiz);
+                xml_fragmento.AppendChild(xml_sub);
             }
 
-            return (doc);
+            return (xml_fragmento);
         }
 
         #endregion

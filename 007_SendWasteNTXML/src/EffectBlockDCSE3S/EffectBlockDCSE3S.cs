@@ -7,6 +7,7 @@ namespace EffectBlockDCSE3S
     /// Read-only effect block: it keeps only the effect code attribute and the observations, and
     /// has no serializer.
     /// </summary>
+    [Serializable]
     public class effectBlockDCSE3S
     {
         #region Variables protegidas

@@ -5,8 +5,7 @@ using Result;
 namespace GetWasteNTPDFResponseXML
 {
     /// <summary>
-    /// Holds the PDF request response. Only generatedPDF is read back, and result is never filled
-    /// by CargarXml.
+    /// Holds the PDF request response: the result and the generated PDF.
     /// </summary>
     public class getWasteNTPDFResponseXML
     {
@@ -38,6 +37,10 @@ namespace GetWasteNTPDFResponseXML
                         {
                             switch (xNodes2.Name.ToLower())
                             {
+                                case "result":
+                                    result = new result();
+                                    result.CargarXml(xNodes2);
+                                    break;
                                 case "generatedpdf":
                                     // An empty generatedPDF element leaves the value null, so
                                     // Serializar omits that element.
@@ -56,7 +59,7 @@ namespace GetWasteNTPDFResponseXML
         }
 
         /// <summary>
-        /// Emits an empty ns1:result element. The root is named sendWasteNTResponse.
+        /// result must be non-null, because it is serialized unconditionally.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
@@ -65,8 +68,9 @@ namespace GetWasteNTPDFResponseXML
             XmlNode xElemento = null;
             XmlNode xValor = null;
 
-            xReceiveWasteNTResponse = doc.CreateElement("sendWasteNTResponse");
+            xReceiveWasteNTResponse = doc.CreateElement("getWasteNTPDFResponse");
             xPersonCode = doc.CreateElement("ns1:result");
+            xPersonCode.AppendChild(_result.Serializar(doc));
             xReceiveWasteNTResponse.AppendChild(xPersonCode);
 
             if (generatedPDF != null)
@@ -90,7 +94,7 @@ namespace GetWasteNTPDFResponseXML
             XmlNode xElemento = null;
             XmlNode xValor = null;
 
-            xReceiveWasteNTResponse = doc.CreateElement("sendWasteNTResponse");
+            xReceiveWasteNTResponse = doc.CreateElement("getWasteNTPDFResponse");
             xPersonCode = doc.CreateElement("ns1:result");
             if (xNodes != null)
             {

@@ -9,6 +9,7 @@ namespace OperationIdProcess
     /// <summary>
     /// Operation process data, read from and written to attributes of a process element.
     /// </summary>
+    [Serializable]
     public class operationIdProcess
     {
 

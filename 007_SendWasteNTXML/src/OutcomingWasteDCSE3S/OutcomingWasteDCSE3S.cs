@@ -118,9 +118,10 @@ namespace OutcomingWasteDCSE3S
 
         public XmlNode Serializar(XmlDocument doc)
         {
+            // mitetia, csv and gde are siblings, so they are returned together in a fragment.
+            XmlNode xml_fragmento = doc.CreateDocumentFragment();
             XmlNode xml_obj_raiz = null;
             XmlNode xml_sub1 = null;
-            XmlNode xml_sub3 = null;
             XmlNode xml_atr = null;
 
             xml_obj_raiz = doc.CreateElement("mitetia");
@@ -133,28 +134,26 @@ namespace OutcomingWasteDCSE3S
             }
 
             xml_sub1 = doc.CreateElement("waste");
-            xml_sub3 = doc.CreateElement("wasteDCS");
 
             // The wasteDCS element is always written, because the constructor guarantees a
             // non-null object.
-            xml_sub3.AppendChild(wasteDCS.Serializar(doc));
-            xml_sub1.AppendChild(xml_sub3);
+            xml_sub1.AppendChild(wasteDCS.Serializar(doc));
             xml_obj_raiz.AppendChild(xml_sub1);
-            doc.AppendChild(xml_obj_raiz);
+            xml_fragmento.AppendChild(xml_obj_raiz);
 
             if (csv != null)
             {
                 xml_obj_raiz = doc.CreateElement("csv");
-                xml_obj_raiz.Value = _csv;
-                doc.AppendChild(xml_obj_raiz);
+                xml_obj_raiz.AppendChild(doc.CreateTextNode(_csv));
+                xml_fragmento.AppendChild(xml_obj_raiz);
             }
             if (gde != null)
             {
                 xml_obj_raiz = doc.CreateElement("gde");
-                xml_obj_raiz.Value = _gde;
-                doc.AppendChild(xml_obj_raiz);
+                xml_obj_raiz.AppendChild(doc.CreateTextNode(_gde));
+                xml_fragmento.AppendChild(xml_obj_raiz);
             }
-            return (doc);
+            return (xml_fragmento);
         }
 
 

@@ -8,6 +8,7 @@ namespace  Process
    /// <summary>
    /// Process data stored as attributes; it is written back under the element name bagProcess.
    /// </summary>
+   [Serializable]
    public class process
     {
         protected string _internalIdProcessCode;

@@ -118,12 +118,12 @@ namespace Residue
                 }
             }
         }
-        public XmlNode Serializar(XmlDocument doc)
+        public XmlNode Serializar(XmlDocument doc, string nombre = "NTResidueIdentification")
         {
 
-            // The output element is named NTResidueIdentification. LERCode is always written, even
-            // when null.
-            XmlNode xidNTResidueIdentification = doc.CreateElement("NTResidueIdentification");
+            // The output element is named nombre, NTResidueIdentification unless the caller names
+            // another. LERCode is always written, even when null.
+            XmlNode xidNTResidueIdentification = doc.CreateElement(nombre);
             XmlNode xidAtributo = null;
 
             xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "LERCode", "");

@@ -9,6 +9,7 @@ namespace ResidueCALDERIO
     /// Reads the same residue layout as residue. It has no constructor, so the bag and tables stay
     /// null until the XML supplies them.
     /// </summary>
+    [Serializable]
     public class residueCALDERIO
     {
 
@@ -109,11 +110,24 @@ namespace ResidueCALDERIO
             }
         }
         /// <summary>
-        /// Returns the document itself rather than a residue element.
+        /// Writes the elements CargarXml reads, as residue.Serializar does for the same layout,
+        /// under the element named nombre. A missing bag is left out; missing tables are written
+        /// empty.
         /// </summary>
-        public XmlNode Serializar(XmlDocument doc)
+        public XmlNode Serializar(XmlDocument doc, string nombre = "NTResidueIdentification")
         {
-            return doc;
+            Residue.residue obj_residue = new Residue.residue();
+            obj_residue.LERCode = _LERCode;
+            obj_residue.LERDenomination = _LERDenomination;
+            obj_residue.extendedLERCode = _extendedLERCode;
+            obj_residue.extendedLERDenomination = _extendedLERDenomination;
+            obj_residue.residueBag = _residueBag;
+            obj_residue.residueDescription = _residueDescription;
+            if (_residueTables != null)
+            {
+                obj_residue.residueTables = _residueTables;
+            }
+            return obj_residue.Serializar(doc, nombre);
         }
     }
 }

@@ -12,6 +12,7 @@ namespace ResidueNTE3S
     /// <summary>
     /// Waste identification: the LER code attribute, the bag, the description and the tables.
     /// </summary>
+    [Serializable]
     public class residueNTE3S
     {
         protected string _LERCode;

@@ -11,6 +11,7 @@ namespace ResiduesBagType
    /// Groups a bag's process and residue id; both are created on construction so Serializar works
    /// even without loading.
    /// </summary>
+   [Serializable]
    public class residuesBagType
     {
        protected Process.process _bagProcess;
@@ -57,14 +58,11 @@ namespace ResiduesBagType
         }
 
         /// <summary>
-        /// The elemento argument is overwritten, so the passed node is never used; the result is a
-        /// new bagProcess wrapper holding both serialised children.
+        /// Appends both serialised children to the element the caller supplies (residueBag) and
+        /// returns it.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode elemento)
         {
-            
-            elemento = doc.CreateElement("bagProcess");
-
             elemento.AppendChild(bagProcess.Serializar(doc));
             elemento.AppendChild(bagResidueId.Serializar(doc));
 

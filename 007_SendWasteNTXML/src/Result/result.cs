@@ -10,6 +10,7 @@ namespace Result
     /// <summary>
     /// Service result: an OK part, any number of warnings and a wrong part.
     /// </summary>
+    [Serializable]
     public class result
     {
         protected ResultOK.resultOK _resultOk;
@@ -74,8 +75,7 @@ namespace Result
 
             if (resultOk != null)
             {
-                dcs = doc.CreateElement("resultOK");
-                dcs.AppendChild(_resultOk.Serializar(doc));
+                dcs = _resultOk.Serializar(doc);
             }
 
             // Warnings are appended under the resultOK element, so resultOk must be non-null
@@ -92,8 +92,7 @@ namespace Result
 
             if (resultWrong != null)
             {
-                dcs = doc.CreateElement("resultWrong");
-                dcs.AppendChild(_resultWrong.Serializar(doc));
+                dcs = _resultWrong.Serializar(doc);
             }
             return dcs;
         }

@@ -5,6 +5,7 @@ namespace ResultDetail {
     /// <summary>
     /// Carries one detail line of a result: a code, a description and a value.
     /// </summary>
+    [System.Serializable]
     public class resultDetail {
         protected string _resultDetailCode;
         protected string _resultDetailDescription;
@@ -98,8 +99,9 @@ namespace ResultDetail {
                 elemento.Attributes.SetNamedItem(XMlAtributo);   
             }
 
-            elemento = doc.CreateElement("resultDetailValue");
-            elemento.Value = _resultDetailValue;
+            System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
+            XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
+            elemento.AppendChild(XMlValor);
 
             return elemento;
         }
@@ -113,6 +115,7 @@ namespace ResultCodification {
     /// <summary>
     /// A result code with its description and an optional list of details.
     /// </summary>
+    [System.Serializable]
     public class resultCodification {
         protected string _resultCode;
         protected string _resultDescription;
@@ -195,7 +198,6 @@ namespace ResultCodification {
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, System.Xml.XmlNode elemento)
         {
-            System.Xml.XmlNode XMlPadre = null;
             System.Xml.XmlNode XMlAtributo = null;
 
             XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "resultCode", "");
@@ -211,13 +213,10 @@ namespace ResultCodification {
 
             if (this.resultDetail != null)
             {
-                System.Xml.XmlNode XMlTemp = null;
-                XMlTemp = doc.CreateElement("resultDetail");
                 foreach (ResultDetail.resultDetail obj in this._resultDetail)
                 {
-                    XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
+                    elemento.AppendChild(obj.Serializar(doc, doc.CreateElement("resultDetail")));
                 }
-                elemento.AppendChild(XMlPadre);
             }
 
             return elemento;
@@ -231,6 +230,7 @@ namespace ResultWrong {
     /// <summary>
     /// Groups the errors and warnings returned by the service.
     /// </summary>
+    [System.Serializable]
     public class resultWrong {
         protected System.Collections.Generic.List<ResultCodification.resultCodification> _resultError;
         protected System.Collections.Generic.List<ResultCodification.resultCodification> _resultWarning;
@@ -290,7 +290,7 @@ namespace ResultWrong {
 
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc)
         {
-            System.Xml.XmlNode XMlPadre = null;
+            System.Xml.XmlNode XMlPadre = doc.CreateElement("resultWrong");
             
             // This loop reads _resultError without a null check, while the warnings below are
             // guarded.
@@ -447,7 +447,8 @@ namespace OutcomingWasteNTE3S {
 
 
             // schemaVersion is written only when it is not null. The waste/wasteNT wrapper is
-            // always built.
+            // always built. csv and gde follow mitetia as its siblings, so all go in a fragment.
+            System.Xml.XmlNode XMlFragmento = doc.CreateDocumentFragment();
             XMlPadre = doc.CreateElement("mitetia");
             if (this.schemaVersion != null)
             {
@@ -457,28 +458,28 @@ namespace OutcomingWasteNTE3S {
             }
             
             XMlNodo = doc.CreateElement("waste");
-            XMlHijo = doc.CreateElement("wasteNT");
             // Relies on wasteNT being non-null. The constructor guarantees this unless it is later
             // assigned null.
-            XMlHijo.AppendChild(this.wasteNT.Serializar(doc));
-            XMlNodo.AppendChild(XMlHijo);
+            XMlNodo.AppendChild(this.wasteNT.Serializar(doc));
             XMlPadre.AppendChild(XMlNodo);
-            
+            XMlFragmento.AppendChild(XMlPadre);
             
             if (this.csv != null)
             {
-                XMlPadre = doc.CreateElement("csv");
-                XMlPadre.Value = _csv;
+                XMlHijo = doc.CreateElement("csv");
+                XMlHijo.AppendChild(doc.CreateTextNode(_csv));
+                XMlFragmento.AppendChild(XMlHijo);
             }
 
             if (this.gde != null)
             {
-                XMlPadre = doc.CreateElement("gde");
-                XMlPadre.Value = _gde;
+                XMlHijo = doc.CreateElement("gde");
+                XMlHijo.AppendChild(doc.CreateTextNode(_gde));
+                XMlFragmento.AppendChild(XMlHijo);
             }
 
 
-            return XMlPadre;
+            return XMlFragmento;
         }
 
     }
@@ -490,6 +491,7 @@ namespace EntityId {
     /// <summary>
     /// An identity given as a national ID, a foreigner ID, or both.
     /// </summary>
+    [System.Serializable]
     public class entityId {
 
         public string _nationalId;
@@ -576,6 +578,7 @@ namespace Representation {
     /// <summary>
     /// Links a representative entity to the represented entity and centre.
     /// </summary>
+    [System.Serializable]
     public class representation {
         protected EntityId.entityId _representativeEntity;
 
@@ -641,11 +644,12 @@ namespace Representation {
 
         /// <summary>
         /// Both entities must be set before calling this, because they are dereferenced without
-        /// checks. representedCenter is always emitted, even when null.
+        /// checks. representedCenter is always emitted, even when null. The element is named
+        /// nombre: NTRepresentationData unless the caller names another (DCSRepresentationData).
         /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc)
+        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTRepresentationData")
         {
-            System.Xml.XmlNode XMlPadre = doc.CreateElement("NTRepresentationData");
+            System.Xml.XmlNode XMlPadre = doc.CreateElement(nombre);
             System.Xml.XmlNode XMlNodo = null;
             System.Xml.XmlNode XMlHijo = null;
 
@@ -784,12 +788,12 @@ namespace MunicipalityData {
         }
 
         /// <summary>
-        /// The element name is always "municipality", including when this object stands for the
-        /// post-office municipality. municipalityName is skipped when it is blank.
+        /// The element is named nombre: "municipality" unless the caller names another
+        /// (postOfficeMunicipality). municipalityName is skipped when it is blank.
         /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc)
+        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "municipality")
         {
-            System.Xml.XmlNode XMlPadre = doc.CreateElement("municipality");
+            System.Xml.XmlNode XMlPadre = doc.CreateElement(nombre);
             System.Xml.XmlNode XMlAtributo = null;
 
             XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "municipalityCode", "");
@@ -908,21 +912,19 @@ namespace EntityFJ {
         }
 
         /// <summary>
-        /// Reading takes entityFJCode and entityFJDescription from child elements' text, but
-        /// Serializar writes them back as attributes, so the two shapes differ.
+        /// entityFJCode and entityFJDescription are attributes, read here and written by Serializar.
         /// </summary>
         public void CargarXml(System.Xml.XmlNode obj_raiz)
         {
-            foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes)
+            foreach (System.Xml.XmlAttribute obj_nodo in obj_raiz.Attributes)
             {
                 switch (obj_nodo.Name.ToLower())
                 {
                     case "entityfjcode":
-                        // Expects a text child, so an empty element throws.
-                        this._entityFJCode = obj_nodo.ChildNodes[0].Value;
+                        this._entityFJCode = obj_nodo.Value;
                         break;
                     case "entityfjdescription":
-                        this._entityFJDescription = obj_nodo.ChildNodes[0].Value;
+                        this._entityFJDescription = obj_nodo.Value;
                         break;
                 }
             }
@@ -1422,7 +1424,7 @@ namespace SpanishAddress {
 
                 // postOfficeMunicipality must not be null here. The constructor sets it, but
                 // assigning null through the property would make this call throw.
-                XMlRamaP.AppendChild(postOfficeMunicipality.Serializar(doc));
+                XMlRamaP.AppendChild(postOfficeMunicipality.Serializar(doc, "postOfficeMunicipality"));
 
                 XMlPadre.AppendChild(XMlRamaP);
 

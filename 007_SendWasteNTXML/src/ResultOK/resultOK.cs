@@ -5,6 +5,7 @@ namespace ResultOK
     /// <summary>
     /// Success part of a result, carried in the resultCode and resultDescription attributes.
     /// </summary>
+    [System.Serializable]
     public class resultOK
     {
         protected string _resultCode, _resultDescription;

@@ -7,6 +7,7 @@ namespace TablesDataMaster
     /// Holds the classification table codes of a residue. Up to two table5 values are kept, in the
     /// order they appear.
     /// </summary>
+    [Serializable]
     public class tablesDataMaster
     {
         public tablesDataMaster()
@@ -71,8 +72,7 @@ namespace TablesDataMaster
                         }
 
                         break;
-                    // An entitycenter child is read into the process field.
-                    case "entitycenter":
+                    case "process":
                         process = new operationIdProcess();
                         process.CargarXml(xNodes);
                         break;
@@ -96,11 +96,11 @@ namespace TablesDataMaster
             xElemento.AppendChild(xValor);
             elemento.AppendChild(xElemento);
 
-            // Only null is checked here, so an empty string still produces an empty table5_1
-            // element.
+            // Only null is checked here, so an empty string still produces an empty table5
+            // element. Both values go out as table5 elements, the way CargarXml reads them.
             if ((table5_1 != null))
             {
-                xElemento = doc.CreateElement("table5_1");
+                xElemento = doc.CreateElement("table5");
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _table5_1;
                 xElemento.AppendChild(xValor);
@@ -108,7 +108,7 @@ namespace TablesDataMaster
             }
             if ((table5_2 != null))
             {
-                xElemento = doc.CreateElement("table5_2");
+                xElemento = doc.CreateElement("table5");
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _table5_2;
                 xElemento.AppendChild(xValor);

@@ -9,6 +9,7 @@ namespace TablesDataMasterCALDERIO
    /// <summary>
    /// Table values for the waste; repeated table5 elements fill table5_1 and then table5_2.
    /// </summary>
+   [Serializable]
    public class tablesDataMasterCALDERIO
     {
         protected string _table2;

@@ -56,11 +56,12 @@ namespace TransportWayData
 
         public XmlNode Serializar(XmlDocument doc)
         {
+            XmlNode xml_obj_raiz = doc.CreateElement("DCSTransportWay");
             XmlNode xml_nodo = null;
 
             xml_nodo = doc.CreateNode(XmlNodeType.Attribute, "transportWayCode", "");
             xml_nodo.Value = _transportWayCode;
-            doc.Attributes.SetNamedItem(xml_nodo);
+            xml_obj_raiz.Attributes.SetNamedItem(xml_nodo);
 
             // The description attribute is written only when set, while the code attribute is
             // always written.
@@ -68,10 +69,10 @@ namespace TransportWayData
             {
                 xml_nodo = doc.CreateNode(XmlNodeType.Attribute, "transportWayDescription", "");
                 xml_nodo.Value = _transportWayDescription;
-                doc.Attributes.SetNamedItem(xml_nodo);
+                xml_obj_raiz.Attributes.SetNamedItem(xml_nodo);
             }
 
-            return (doc);
+            return (xml_obj_raiz);
         }
        
         #endregion

@@ -3,6 +3,7 @@ using System.Xml;
 
 namespace TransportWayDataDCSE3S
 {
+    [Serializable]
     public class transportWayDataDCSE3S
     {
 

@@ -256,6 +256,9 @@ namespace WasteDCS
                     case "dcsregional":
                         _DCSRegional = atributo.Value;
                         break;
+                    case "dcssendtooriginordestinationauthority":
+                        _DCSSendtoOriginOrDestinationAuthority = atributo.Value;
+                        break;
                     // The transport characteristics can come from this header attribute or from
                     // DCSOtherResidueData. Attributes are read before child nodes, so a value in
                     // the child element overrides the attribute.
@@ -428,7 +431,8 @@ namespace WasteDCS
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
-            XmlNode dcs = null,
+            XmlNode raiz = doc.CreateElement("wasteDCS"),
+               dcs = null,
                dcsNodo = null,
                dcsElementos = null,
                dcsAtributo = null;
@@ -436,102 +440,86 @@ namespace WasteDCS
             //atributos a nivel de cabecera DCS
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSCode", "");
             dcsAtributo.Value = _DCSCode;
-            dcs.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSPhase", "");
             dcsAtributo.Value = _DCSPhase;
-            dcs.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             if (DCSAnnulledDocument != null)
             {
                 dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSAnnulledDocument", "");
                 dcsAtributo.Value = _DCSAnnulledDocument;
-                doc.Attributes.SetNamedItem(dcsAtributo);
+                raiz.Attributes.SetNamedItem(dcsAtributo);
             }
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSYear", "");
             dcsAtributo.Value = _DCSYear;
-            doc.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSDate", "");
             dcsAtributo.Value = _DCSDate;
-            doc.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSStartDate", "");
             dcsAtributo.Value = _DCSStartDate;
-            doc.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             if (DCSEndDate != null)
             {
                 dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSEndDate", "");
                 dcsAtributo.Value = _DCSEndDate;
-                doc.Attributes.SetNamedItem(dcsAtributo);
+                raiz.Attributes.SetNamedItem(dcsAtributo);
             }
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSRegional", "");
             dcsAtributo.Value = _DCSRegional;
-            doc.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "DCSSendtoOriginOrDestinationAuthority", "");
             dcsAtributo.Value = _DCSSendtoOriginOrDestinationAuthority;
-            doc.Attributes.SetNamedItem(dcsAtributo);
+            raiz.Attributes.SetNamedItem(dcsAtributo);
             if (DCSRepresentationData != null)
             {
-                dcs = doc.CreateElement("DCSRepresentationData");
-                dcs.AppendChild(DCSRepresentationData.Serializar(doc));
-                doc.AppendChild(dcs);
+                raiz.AppendChild(DCSRepresentationData.Serializar(doc, "DCSRepresentationData"));
             }
             // The transfer operator, producer and addressee are written unconditionally. Each must
             // be non-null here, or the Serializar call throws.
-            dcs = doc.CreateElement("DCSTransferOperatorData");
-            dcs.AppendChild(DCSTransferOperatorData.Serializar(doc));
-            doc.AppendChild(dcs);
-            dcs = doc.CreateElement("DCSProducerData");
-            dcs.AppendChild(DCSProducerData.Serializar(doc));
-            doc.AppendChild(dcs);
-            dcs = doc.CreateElement("DCSAdresseeData");
-            dcs.AppendChild(DCSAdresseeData.Serializar(doc));
-            doc.AppendChild(dcs);
+            raiz.AppendChild(DCSTransferOperatorData.Serializar(doc, "DCSTransferOperatorData"));
+            raiz.AppendChild(DCSProducerData.Serializar(doc, "DCSProducerData"));
+            raiz.AppendChild(DCSAdresseeData.Serializar(doc, "DCSAdresseeData"));
             //serializar mapa lista
             dcs = doc.CreateElement("DCSResidueData");
             // Both residue identifications are required, so a null one throws here.
-            dcsNodo = doc.CreateElement("DCSProducerResidueIdentification");
-            dcsNodo.AppendChild(DCSProducerResidueIdentification.Serializar(doc));
-            dcs.AppendChild(dcsNodo);
-            dcsNodo = doc.CreateElement("DCSAdresseeResidueIdentification");
-            dcsNodo.AppendChild(DCSAdresseeResidueIdentification.Serializar(doc));
-            dcs.AppendChild(dcsNodo);
+            dcs.AppendChild(DCSProducerResidueIdentification.Serializar(doc, "DCSProducerResidueIdentification"));
+            dcs.AppendChild(DCSAdresseeResidueIdentification.Serializar(doc, "DCSAdresseeResidueIdentification"));
             dcsNodo = doc.CreateElement("DCSOtherResidueData");
             if (DCSDA != null)
             {
                 dcsElementos = doc.CreateElement("DCSDA");
-                dcsElementos.Value = _DCSDA;
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSDA));
                 dcsNodo.AppendChild(dcsElementos);
             }
             dcsElementos = doc.CreateElement("DCSNT"); 
-            dcsElementos.Value = _DCSNT;
+            dcsElementos.AppendChild(doc.CreateTextNode(_DCSNT));
             dcsNodo.AppendChild(dcsElementos);
             dcsElementos = doc.CreateElement("DCSClearWeight");                        
-            dcsElementos.Value = _DCSClearWeight;
+            dcsElementos.AppendChild(doc.CreateTextNode(_DCSClearWeight));
             dcsNodo.AppendChild(dcsElementos);
             if (DCSSendingOrder != null)
             {
                 dcsElementos = doc.CreateElement("DCSSendingOrder");
-                dcsElementos.Value = _DCSSendingOrder;
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSSendingOrder));
                 dcsNodo.AppendChild(dcsElementos);
             }
             if (DCSTransportCharacteristics != null)
             {
                 dcsElementos = doc.CreateElement("DCSTransportCharacteristics");
-                dcsElementos.Value = _DCSTransportCharacteristics;
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSTransportCharacteristics));
                 dcsNodo.AppendChild(dcsElementos);
             }
             dcs.AppendChild(dcsNodo);
             //serializar si esta lista DCSTransporterData
             foreach (wasteTransporterCenterEntity entidad in _DCSTransporterData)
             {
-                dcsNodo = doc.CreateElement("DCSTransporterData");
-                dcsNodo.AppendChild(entidad.Serializar(doc));
-                dcs.AppendChild(dcsNodo);
+                dcs.AppendChild(entidad.Serializar(doc));
             }
             //entindad SRAExtended
             if (SRAExtended != null)
             {
-                dcsNodo = doc.CreateElement("SRAExtended");
-                dcsNodo.AppendChild(SRAExtended.Serializar(doc));
-                dcs.AppendChild(dcsNodo);
+                dcs.AppendChild(SRAExtended.Serializar(doc));
             }            
             //EffectBlock
             if (DCSRealQuantity != null)
@@ -541,37 +529,37 @@ namespace WasteDCS
                 // DCSEffects element was loaded.
                 foreach (effectBlock entidadEffectBlock in _DCSEffects)
                 {
-                    dcsElementos = doc.CreateElement("DCSAcceptanceData");
+                    dcsElementos = doc.CreateElement("DCSEffects");
                     dcsElementos.AppendChild(entidadEffectBlock.Serializar(doc));
                     dcsNodo.AppendChild(dcsElementos);
                 }
                 dcsElementos = doc.CreateElement("DCSRealQuantity");                               
-                dcsElementos.Value = _DCSRealQuantity;                               
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSRealQuantity));                               
                 dcsNodo.AppendChild(dcsElementos);
                 dcsElementos = doc.CreateElement("DCSAcceptance");
-                dcsElementos.Value = _DCSAcceptance;
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSAcceptance));
                 dcsNodo.AppendChild(dcsElementos);
                 dcsElementos = doc.CreateElement("DCSAcceptanceDate");
-                dcsElementos.Value = _DCSAcceptanceDate;                
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSAcceptanceDate));                
                 dcsNodo.AppendChild(dcsElementos);
                 // DCSRefusedActionDate is written only together with DCSRefusedAction, and then
                 // even if the date is null.
                 if (DCSRefusedAction != null)
                 {
                     dcsElementos = doc.CreateElement("DCSRefusedAction");
-                    dcsElementos.Value = _DCSRefusedAction;
+                    dcsElementos.AppendChild(doc.CreateTextNode(_DCSRefusedAction));
                     dcsNodo.AppendChild(dcsElementos);
                     dcsElementos = doc.CreateElement("DCSRefusedActionDate");
-                    dcsElementos.Value = _DCSRefusedActionDate;
+                    dcsElementos.AppendChild(doc.CreateTextNode(_DCSRefusedActionDate));
                     dcsNodo.AppendChild(dcsElementos);
                 }
                 dcsElementos = doc.CreateElement("DCSDeliveryDate");
-                dcsElementos.Value = _DCSDeliveryDate;
+                dcsElementos.AppendChild(doc.CreateTextNode(_DCSDeliveryDate));
                 dcsNodo.AppendChild(dcsElementos);
+                dcs.AppendChild(dcsNodo);
             }
-            dcs.AppendChild(dcsNodo);
-            doc.AppendChild(dcs);
-            return doc;
+            raiz.AppendChild(dcs);
+            return raiz;
         }
     }
 }

@@ -11,6 +11,7 @@ namespace WasteFinalManagerCenterCALDERIO
     /// Holds the final destination manager read from XML: its addressee data and the operation code
     /// applied to the waste.
     /// </summary>
+    [Serializable]
     public class wasteFinalManagerCenterCALDERIO
     {
         protected WasteManagerCenterCALDERIO.wasteManagerCenterCALDERIO _NTAdresseeData;
@@ -125,7 +126,7 @@ namespace WasteFinalManagerCenterEntity
             XmlNode xn_root = doc.CreateElement("NTFinalAdresseeData");
             XmlNode xn_auxiliar = null;
             XmlNode xn_auxiliar2 = null;
-            xn_root.AppendChild(this.NTAdresseeData.Serializar(doc));
+            xn_root.AppendChild(this.NTAdresseeData.Serializar(doc, "AdresseeData"));
             xn_auxiliar = doc.CreateElement("Operation");
             // A text node with a null Value produces an empty Operation element. The Operation
             // element itself is always written.
@@ -144,6 +145,7 @@ namespace WasteDCSE3S
     /// residue and acceptance blocks come from child elements. All values are kept as raw strings
     /// with no parsing or validation.
     /// </summary>
+    [Serializable]
     public class wasteDCSE3S
     {
         protected string _DCSCode;
@@ -424,10 +426,10 @@ namespace WasteDCSE3S
                     case "dcsdate":
                         this._DCSDate = attr.Value;
                         break;
-                    case "dcsstardate":
+                    case "dcsstartdate":
                         this._DCSStartDate = attr.Value;
                         break;
-                    case "dcsendate":
+                    case "dcsenddate":
                         this._DCSEndDate = attr.Value;
                         break;
                     case "dcsregional":
@@ -534,9 +536,7 @@ namespace WasteDCSE3S
                                 // A new transporter is added for each DCSTransporterData element,
                                 // so the list order follows document order.
                                 WasteTransporterCenterCALDERIO.wasteTransporterCenterCALDERIO _wasteTransporterCenterCALDERIO = new WasteTransporterCenterCALDERIO.wasteTransporterCenterCALDERIO();
-                                // This receives the enclosing DCSResidueData node, not the
-                                // transporter element itself.
-                                _wasteTransporterCenterCALDERIO.CargarXml(node);
+                                _wasteTransporterCenterCALDERIO.CargarXml(residue_node_child);
                                 this._DCSTransporterData.Add(_wasteTransporterCenterCALDERIO);
                                 break;
                             case "dcsacceptancedata":

@@ -11,6 +11,7 @@ namespace WasteManagerCenterCALDERIO
     /// Reader for a manager centre: like centerEntityCALDERIO, plus manager type, an operator and a
     /// structured authorization.
     /// </summary>
+    [Serializable]
     public class wasteManagerCenterCALDERIO
     {
         protected string _nationalID;

@@ -149,12 +149,13 @@ namespace WasteManagerCenterEntity {
         }
 
         /// <summary>
-        /// Writes the manager as NTAdresseeData. Children go in order: entityId, entityFJ,
+        /// Writes the manager as the element named nombre (NTAdresseeData unless the caller names
+        /// another, e.g. AdresseeData or DCSAdresseeData). Children go in order: entityId, entityFJ,
         /// entityName, optional commercial name, entityCenter, wasteManagerType, then optional
         /// operator.
         /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
-            System.Xml.XmlNode resultado = doc.CreateElement("NTAdresseeData");
+        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTAdresseeData") {
+            System.Xml.XmlNode resultado = doc.CreateElement(nombre);
             System.Xml.XmlNode nodoAtributo = null;
             System.Xml.XmlNode nodoEntityCommercialName = null;
             System.Xml.XmlNode nodoEntityCommercialNameValue = null;

@@ -280,10 +280,10 @@ namespace WasteNT {
                     case "ntdate":
                         this._NTDate = obj_atributo.Value;
                         break;
-                    case "ntstardate":
+                    case "ntstartdate":
                         this._NTStartDate = obj_atributo.Value;
                         break;
-                    case "ntendate":
+                    case "ntenddate":
                         this._NTEndDate = obj_atributo.Value;
                         break;
                     case "ntfrequency":
@@ -308,6 +308,11 @@ namespace WasteNT {
             foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes) {
                 switch (obj_nodo.Name.ToLower()) {
 
+                    case "ntrepresentationdata":
+                        NTRepresentationData = new Representation.representation();
+                        NTRepresentationData.CargarXml(obj_nodo);
+                        break;
+
                     case "nttransferoperatordata":
 
                         // A new instance replaces the one made by the constructor, so nothing from
@@ -327,16 +332,23 @@ namespace WasteNT {
                         NTAdresseeData.CargarXml(obj_nodo);
                         break;
 
+                    case "ntfinaladresseedata":
+                        if (_NTFinalAdresseeData == null) {
+                            _NTFinalAdresseeData = new System.Collections.Generic.List<WasteFinalManagerCenterEntity.wasteFinalManagerCenterEntity>();
+                        }
+                        WasteFinalManagerCenterEntity.wasteFinalManagerCenterEntity obj_final = new WasteFinalManagerCenterEntity.wasteFinalManagerCenterEntity();
+                        obj_final.CargarXml(obj_nodo);
+                        _NTFinalAdresseeData.Add(obj_final);
+                        break;
+
                     // The residue data sits one level down, under NTTransportedResidues.
                     // Serializar writes the same nesting, so both methods must change together.
                     case "nttransportedresidues":
 
                         foreach (System.Xml.XmlNode obj_nodo_residues in obj_nodo.ChildNodes) {
                             switch (obj_nodo_residues.Name.ToLower()) {
-                                // The element passed on here is NTResidueIdentification itself.
-                                // Serializar writes residue.Serializar's output as a child of that
-                                // wrapper, so the residue class sees different nesting when
-                                // reading and when writing.
+                                // The element passed on here is NTResidueIdentification itself,
+                                // which residue.Serializar writes.
                                 case "ntresidueidentification":
 
                                     NTResidueIdentification = new Residue.residue();
@@ -394,13 +406,13 @@ namespace WasteNT {
 
         }
         /// <summary>
-        /// Builds a detached WasteNTType element owned by doc. The caller must append the result
+        /// Builds a detached wasteNT element owned by doc. The caller must append the result
         /// where it belongs. Attributes are added first, then children in a fixed order:
         /// representation, transfer operator, producer, addressee, transported residues, final
         /// addressees.
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
-            System.Xml.XmlNode obj_raiz = doc.CreateElement("WasteNTType");
+            System.Xml.XmlNode obj_raiz = doc.CreateElement("wasteNT");
 
             System.Xml.XmlNode obj_hijo = null;
             System.Xml.XmlNode obj_nodo = null;
@@ -480,9 +492,7 @@ namespace WasteNT {
             obj_hijo = doc.CreateElement("NTTransportedResidues");
             System.Xml.XmlNode obj_hijo2 = null;
 
-            obj_hijo2 = doc.CreateElement("NTResidueIdentification");
-            obj_hijo2.AppendChild(this.NTResidueIdentification.Serializar(doc));
-            obj_hijo.AppendChild(obj_hijo2);
+            obj_hijo.AppendChild(this.NTResidueIdentification.Serializar(doc));
 
             obj_hijo2 = doc.CreateElement("NTOtherResidueData");
             System.Xml.XmlNode obj_hijo3 = null;
@@ -548,6 +558,7 @@ namespace WasteTransporterCenterCALDERIO {
     /// Flattened view of a transporter center. Nested elements for entity, center, address,
     /// responsible person and authorization are collapsed into plain fields.
     /// </summary>
+    [System.Serializable]
     public class wasteTransporterCenterCALDERIO {
 
         protected string _nationalID;
@@ -675,7 +686,7 @@ namespace WasteTransporterCenterCALDERIO {
                     case "entitycenter":
                         CargarEntityCenter(obj_nodo);
                         break;
-                    case "wastematransportertype":
+                    case "wastetransportertype":
                         foreach (System.Xml.XmlNode obj_nodo_tasig in obj_nodo.ChildNodes) {
                             switch (obj_nodo_tasig.Name.ToLower()) {
                                 case "transportertypecode":
@@ -1034,10 +1045,47 @@ namespace WasteTransporterCenterEntity {
 
             }
         }
+        /// <summary>
+        /// Writes DCSTransporterData with the elements CargarXml reads, in its order; the parts left
+        /// null are skipped, and the type code attribute is always written.
+        /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
+            System.Xml.XmlNode resultado = doc.CreateElement("DCSTransporterData");
+            System.Xml.XmlNode nodoTexto = null;
+            System.Xml.XmlNode nodoAtributo = null;
 
+            if (entityId != null) {
+                resultado.AppendChild(entityId.Serializar(doc, doc.CreateElement("entityId")));
+            }
+            if (entityFJ != null) {
+                resultado.AppendChild(entityFJ.Serializar(doc));
+            }
+            if (entityName != null) {
+                resultado.AppendChild(entityName.Serializar(doc));
+            }
+            if (entityCommercialName != null) {
+                nodoTexto = doc.CreateElement("entityCommercialName");
+                nodoTexto.AppendChild(doc.CreateTextNode(_entityCommercialName));
+                resultado.AppendChild(nodoTexto);
+            }
+            if (entityCenter != null) {
+                resultado.AppendChild(entityCenter.Serializar(doc));
+            }
 
-            return doc;
+            nodoTexto = doc.CreateElement("wasteTransporterType");
+            nodoAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "transporterTypeCode", "");
+            nodoAtributo.Value = _transporterTypeCode;
+            nodoTexto.Attributes.SetNamedItem(nodoAtributo);
+            if (transporterTypeDescription != null) {
+                nodoAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "transporterTypeDescription", "");
+                nodoAtributo.Value = _transporterTypeDescription;
+                nodoTexto.Attributes.SetNamedItem(nodoAtributo);
+            }
+            resultado.AppendChild(nodoTexto);
+            if (DCSTransportWay != null) {
+                resultado.AppendChild(DCSTransportWay.Serializar(doc));
+            }
+            return resultado;
         }
 
     }
@@ -1189,10 +1237,44 @@ namespace WasteSRACenterEntity {
 
             }
         }
+        /// <summary>
+        /// Writes SRAExtended with the elements CargarXml reads, in its order; the SRA type goes in
+        /// the wasteTransporterType element that CargarXml reads it from.
+        /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
+            System.Xml.XmlNode resultado = doc.CreateElement("SRAExtended");
+            System.Xml.XmlNode nodoTexto = null;
+            System.Xml.XmlNode nodoAtributo = null;
 
+            if (entityId != null) {
+                resultado.AppendChild(entityId.Serializar(doc, doc.CreateElement("entityId")));
+            }
+            if (entityFJ != null) {
+                resultado.AppendChild(entityFJ.Serializar(doc));
+            }
+            if (entityName != null) {
+                resultado.AppendChild(entityName.Serializar(doc));
+            }
+            if (entityCommercialName != null) {
+                nodoTexto = doc.CreateElement("entityCommercialName");
+                nodoTexto.AppendChild(doc.CreateTextNode(_entityCommercialName));
+                resultado.AppendChild(nodoTexto);
+            }
+            if (entityCenter != null) {
+                resultado.AppendChild(entityCenter.Serializar(doc));
+            }
 
-            return doc;
+            nodoTexto = doc.CreateElement("wasteTransporterType");
+            nodoAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "SRATypeCode", "");
+            nodoAtributo.Value = _SRATypeCode;
+            nodoTexto.Attributes.SetNamedItem(nodoAtributo);
+            if (SRATypeDescription != null) {
+                nodoAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "SRATypeDescription", "");
+                nodoAtributo.Value = _SRATypeDescription;
+                nodoTexto.Attributes.SetNamedItem(nodoAtributo);
+            }
+            resultado.AppendChild(nodoTexto);
+            return resultado;
         }
 
 
@@ -1212,6 +1294,7 @@ namespace WasteOperatorCenterCALDERIO {
     /// Flattened operator center, built like the CALDERIO transporter but without a transport way. Its
     /// type code is read from an attribute.
     /// </summary>
+    [System.Serializable]
     public class wasteOperatorCenterCALDERIO {
 
 

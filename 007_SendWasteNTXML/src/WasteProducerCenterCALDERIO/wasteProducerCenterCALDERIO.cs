@@ -2,6 +2,7 @@ namespace WasteProducerCenterCALDERIO {
     using System.Xml;
     
     /// <summary>Centro explícito de productor de residuo (subentidad operador actividad -CALDERIO-)</summary>
+    [System.Serializable]
     public class wasteProducerCenterCALDERIO {
         protected string _nationalID;
         protected string _centerCode;
@@ -127,10 +128,8 @@ namespace WasteProducerCenterCALDERIO {
                             }
                         }
                         break;
-                    // The operator element is loaded into the object centerOperator already holds,
-                    // and nothing in this class creates one. It must be assigned before this
-                    // method meets an operator element.
                     case "operator":
+                        centerOperator = new WasteOperatorCenterCALDERIO.wasteOperatorCenterCALDERIO();
                         centerOperator.CargarXml(hijo_2);
                         break;
                 }

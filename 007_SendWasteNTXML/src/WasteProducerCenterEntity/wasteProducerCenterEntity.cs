@@ -148,11 +148,12 @@ namespace WasteProducerCenterEntity {
         }
 
         /// <summary>
-        /// Writes NTProducerData. Children go in order: optional entityId, entityFJ, entityName,
+        /// Writes the element named nombre (NTProducerData unless the caller names another, e.g.
+        /// DCSProducerData). Children go in order: optional entityId, entityFJ, entityName,
         /// optional commercial name, entityCenter, wasteProducerType, then optional operator.
         /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
-            System.Xml.XmlNode resultado = doc.CreateElement("NTProducerData");
+        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTProducerData") {
+            System.Xml.XmlNode resultado = doc.CreateElement(nombre);
             System.Xml.XmlNode nodoAtributo = null;
             System.Xml.XmlNode nodoEntityCommercialName = null;
             System.Xml.XmlNode nodoEntityCommercialNameValue = null;

@@ -1,6 +1,7 @@
 namespace WasteTransferOperatorCenterCALDERIO {
     using System.Xml;
     /// <summary>Centro explícito del operador de traslado (subentidad operador actividad -CALDERIO-)</summary>
+    [System.Serializable]
     public class wasteTransferOperatorCenterCALDERIO {
         
         protected string _nationalID;

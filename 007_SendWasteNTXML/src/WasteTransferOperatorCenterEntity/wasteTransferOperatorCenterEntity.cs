@@ -133,11 +133,12 @@ namespace WasteTransferOperatorCenterEntity {
         }
         
         /// <summary>
-        /// Writes NTTransferOperatorData. Children go in a fixed order: entityId, entityFJ,
+        /// Writes the element named nombre (NTTransferOperatorData unless the caller names another,
+        /// e.g. DCSTransferOperatorData). Children go in a fixed order: entityId, entityFJ,
         /// entityName, optional commercial name, entityCenter, then the type element.
         /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
-            System.Xml.XmlNode resultado = doc.CreateElement("NTTransferOperatorData");
+        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTTransferOperatorData") {
+            System.Xml.XmlNode resultado = doc.CreateElement(nombre);
             System.Xml.XmlNode nodoAtributo = null;
             System.Xml.XmlNode nodoEntityCommercialName = null;
             System.Xml.XmlNode nodoEntityCommercialNameValue = null;
