@@ -19,13 +19,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string managerTypeCodeField;
@@ -34,7 +34,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string managerTypeDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.wasteOperatorCenterEntity operatorCentreField;
+        private WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentreField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -73,7 +73,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -99,7 +99,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -138,7 +138,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.wasteOperatorCenterEntity operatorCentre {
+        public WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentre {
             get {
                 return this.operatorCentreField;
             }
@@ -183,13 +183,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string extendedLERDenominationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.residuesBagType residueBagField;
+        private ResiduesBagType.residuesBagType residueBagField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string residueDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.tablesDataMaster residueTablesField;
+        private TablesDataMaster.tablesDataMaster residueTablesField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -254,7 +254,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.residuesBagType residueBag {
+        public ResiduesBagType.residuesBagType residueBag {
             get {
                 return this.residueBagField;
             }
@@ -280,7 +280,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.tablesDataMaster residueTables {
+        public TablesDataMaster.tablesDataMaster residueTables {
             get {
                 return this.residueTablesField;
             }
@@ -319,16 +319,16 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.wasteOperatorCenterEntity operatorCentreField;
+        private WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentreField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string producerTypeCodeField;
@@ -373,7 +373,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -399,7 +399,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -412,7 +412,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.wasteOperatorCenterEntity operatorCentre {
+        public WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentre {
             get {
                 return this.operatorCentreField;
             }
@@ -477,13 +477,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string operatorTypeCodeField;
@@ -528,7 +528,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -554,7 +554,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -625,13 +625,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -696,7 +696,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -722,7 +722,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -833,7 +833,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.transportWayData DCSTransportWayField;
+        private TransportWayData.transportWayData DCSTransportWayField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.wasteCenter entityCenterField;
@@ -842,13 +842,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string transporterTypeCodeField;
@@ -867,7 +867,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.transportWayData DCSTransportWay {
+        public TransportWayData.transportWayData DCSTransportWay {
             get {
                 return this.DCSTransportWayField;
             }
@@ -906,7 +906,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -932,7 +932,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -997,22 +997,22 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private test_WS_Forms.sendWasteDCSAB.authorizationId authorizationIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.address centerAddressField;
+        private Address.address centerAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.contact centerContactField;
+        private Contact.contact centerContactField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerEconomicActivityField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.spanishCenterId centerIDField;
+        private SpanishCenterId.spanishCenterId centerIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerPRTRField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.responsiblePerson centerResponsiblePersonField;
+        private ResponsiblePerson.responsiblePerson centerResponsiblePersonField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1051,7 +1051,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.address centerAddress {
+        public Address.address centerAddress {
             get {
                 return this.centerAddressField;
             }
@@ -1064,7 +1064,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.contact centerContact {
+        public Contact.contact centerContact {
             get {
                 return this.centerContactField;
             }
@@ -1090,7 +1090,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.spanishCenterId centerID {
+        public SpanishCenterId.spanishCenterId centerID {
             get {
                 return this.centerIDField;
             }
@@ -1116,7 +1116,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.responsiblePerson centerResponsiblePerson {
+        public ResponsiblePerson.responsiblePerson centerResponsiblePerson {
             get {
                 return this.centerResponsiblePersonField;
             }

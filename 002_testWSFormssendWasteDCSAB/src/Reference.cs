@@ -504,13 +504,13 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.resultOK resultOkField;
+        private ResultOK.resultOK resultOkField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.resultCodification[] resultWarningField;
+        private test_WS_Forms.queryEnvironmentalMasterData.resultCodification[] resultWarningField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.resultWrong resultWrongField;
+        private test_WS_Forms.queryEnvironmentalMasterData.resultWrong resultWrongField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -523,7 +523,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.resultOK resultOk {
+        public ResultOK.resultOK resultOk {
             get {
                 return this.resultOkField;
             }
@@ -536,7 +536,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.resultCodification[] resultWarning {
+        public test_WS_Forms.queryEnvironmentalMasterData.resultCodification[] resultWarning {
             get {
                 return this.resultWarningField;
             }
@@ -549,7 +549,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.resultWrong resultWrong {
+        public test_WS_Forms.queryEnvironmentalMasterData.resultWrong resultWrong {
             get {
                 return this.resultWrongField;
             }
@@ -641,7 +641,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         private string DCSRegionalField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteDCSAB.representation DCSRepresentationDataField;
+        private test_WS_Forms.sendWasteNT1.representation DCSRepresentationDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string DCSSendingOrderField;
@@ -938,7 +938,7 @@ namespace test_WS_Forms.sendWasteDCSAB {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteDCSAB.representation DCSRepresentationData {
+        public test_WS_Forms.sendWasteNT1.representation DCSRepresentationData {
             get {
                 return this.DCSRepresentationDataField;
             }

@@ -132,7 +132,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private namePerson fullNameField;
+        private NamePerson.namePerson fullNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private association reasonAssociationField;
@@ -151,7 +151,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public namePerson fullName {
+        public NamePerson.namePerson fullName {
             get {
                 return this.fullNameField;
             }
@@ -209,22 +209,22 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private address personAddressField;
+        private Address.address personAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private spanishCenterId personCenterField;
+        private SpanishCenterId.spanishCenterId personCenterField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private contact personContactField;
+        private Contact.contact personContactField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private personJob personJobField;
+        private PersonJob.personJob personJobField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private personID personNIFField;
+        private PersonID.personID personNIFField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private namePerson personNameField;
+        private NamePerson.namePerson personNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private sex personSexField;
@@ -246,7 +246,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public address personAddress {
+        public Address.address personAddress {
             get {
                 return this.personAddressField;
             }
@@ -259,7 +259,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public spanishCenterId personCenter {
+        public SpanishCenterId.spanishCenterId personCenter {
             get {
                 return this.personCenterField;
             }
@@ -272,7 +272,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public contact personContact {
+        public Contact.contact personContact {
             get {
                 return this.personContactField;
             }
@@ -285,7 +285,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public personJob personJob {
+        public PersonJob.personJob personJob {
             get {
                 return this.personJobField;
             }
@@ -298,7 +298,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public personID personNIF {
+        public PersonID.personID personNIF {
             get {
                 return this.personNIFField;
             }
@@ -311,7 +311,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public namePerson personName {
+        public NamePerson.namePerson personName {
             get {
                 return this.personNameField;
             }
@@ -658,7 +658,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
     public partial class queryEnvironmentalMasterDataXML {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public test_WS_Forms.queryEnvironmentalMasterData.Credenciales WSSecurity;
+        public test_WS_Forms.sendWasteNT1.Credenciales WSSecurity;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string _centerCode;
@@ -672,7 +672,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
         public queryEnvironmentalMasterDataXML() {
         }
         
-        public queryEnvironmentalMasterDataXML(test_WS_Forms.queryEnvironmentalMasterData.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
+        public queryEnvironmentalMasterDataXML(test_WS_Forms.sendWasteNT1.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
             this.WSSecurity = WSSecurity;
             this._centerCode = _centerCode;
             this._municipalityCode = _municipalityCode;
@@ -708,7 +708,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
             return base.Channel.queryEnvironmentalMasterData(request);
         }
         
-        public test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataResponseXML queryEnvironmentalMasterData(test_WS_Forms.queryEnvironmentalMasterData.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
+        public test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataResponseXML queryEnvironmentalMasterData(test_WS_Forms.sendWasteNT1.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
             test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataXML inValue = new test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataXML();
             inValue.WSSecurity = WSSecurity;
             inValue._centerCode = _centerCode;
@@ -723,7 +723,7 @@ namespace test_WS_Forms.queryEnvironmentalMasterData {
             return base.Channel.queryEnvironmentalMasterDataAsync(request);
         }
         
-        public System.Threading.Tasks.Task<test_WS_Forms.queryEnvironmentalMasterData.OutQueryEnvirMasterDataResponseXML> queryEnvironmentalMasterDataAsync(test_WS_Forms.queryEnvironmentalMasterData.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
+        public System.Threading.Tasks.Task<test_WS_Forms.queryEnvironmentalMasterData.OutQueryEnvirMasterDataResponseXML> queryEnvironmentalMasterDataAsync(test_WS_Forms.sendWasteNT1.Credenciales WSSecurity, string _centerCode, string _municipalityCode, string _nationalId) {
             test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataXML inValue = new test_WS_Forms.queryEnvironmentalMasterData.queryEnvironmentalMasterDataXML();
             inValue.WSSecurity = WSSecurity;
             inValue._centerCode = _centerCode;

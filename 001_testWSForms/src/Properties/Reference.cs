@@ -120,7 +120,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string NTEndDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.wasteFinalManagerCenterCALDERIO[] NTFinalAdresseeDataField;
+        private WasteFinalManagerCenterCALDERIO.wasteFinalManagerCenterCALDERIO[] NTFinalAdresseeDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NTFrequencyField;
@@ -225,7 +225,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.wasteFinalManagerCenterCALDERIO[] NTFinalAdresseeData {
+        public WasteFinalManagerCenterCALDERIO.wasteFinalManagerCenterCALDERIO[] NTFinalAdresseeData {
             get {
                 return this.NTFinalAdresseeDataField;
             }
@@ -374,13 +374,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.authorizationId authorizationIdField;
+        private test_WS_Forms.sendWasteDCSAB.authorizationId authorizationIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.wasteOperatorCenterCALDERIO centerOperatorField;
+        private WasteOperatorCenterCALDERIO.wasteOperatorCenterCALDERIO centerOperatorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string managerTypeCodeField;
@@ -414,7 +414,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.authorizationId authorizationId {
+        public test_WS_Forms.sendWasteDCSAB.authorizationId authorizationId {
             get {
                 return this.authorizationIdField;
             }
@@ -440,7 +440,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.wasteOperatorCenterCALDERIO centerOperator {
+        public WasteOperatorCenterCALDERIO.wasteOperatorCenterCALDERIO centerOperator {
             get {
                 return this.centerOperatorField;
             }
@@ -563,13 +563,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.authorizationId authorizationIdField;
+        private test_WS_Forms.sendWasteDCSAB.authorizationId authorizationIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.wasteOperatorCenterCALDERIO centerOperatorField;
+        private WasteOperatorCenterCALDERIO.wasteOperatorCenterCALDERIO centerOperatorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string municipalityCodeField;
@@ -603,7 +603,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.authorizationId authorizationId {
+        public test_WS_Forms.sendWasteDCSAB.authorizationId authorizationId {
             get {
                 return this.authorizationIdField;
             }
@@ -629,7 +629,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.wasteOperatorCenterCALDERIO centerOperator {
+        public WasteOperatorCenterCALDERIO.wasteOperatorCenterCALDERIO centerOperator {
             get {
                 return this.centerOperatorField;
             }
@@ -752,13 +752,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityId representativeEntityField;
+        private test_WS_Forms.sendWasteDCSAB.entityId representativeEntityField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string representedCenterField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityId representedEntityField;
+        private test_WS_Forms.sendWasteDCSAB.entityId representedEntityField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -771,7 +771,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityId representativeEntity {
+        public test_WS_Forms.sendWasteDCSAB.entityId representativeEntity {
             get {
                 return this.representativeEntityField;
             }
@@ -797,7 +797,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityId representedEntity {
+        public test_WS_Forms.sendWasteDCSAB.entityId representedEntity {
             get {
                 return this.representedEntityField;
             }
@@ -832,13 +832,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string LERCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.residuesBagType residueBagField;
+        private ResiduesBagType.residuesBagType residueBagField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string residueDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.tablesDataMasterCALDERIO residueTablesField;
+        private TablesDataMasterCALDERIO.tablesDataMasterCALDERIO residueTablesField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -864,7 +864,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.residuesBagType residueBag {
+        public ResiduesBagType.residuesBagType residueBag {
             get {
                 return this.residueBagField;
             }
@@ -890,7 +890,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.tablesDataMasterCALDERIO residueTables {
+        public TablesDataMasterCALDERIO.tablesDataMasterCALDERIO residueTables {
             get {
                 return this.residueTablesField;
             }
@@ -922,7 +922,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.authorizationId authorizationIdField;
+        private test_WS_Forms.sendWasteDCSAB.authorizationId authorizationIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerCodeField;
@@ -959,7 +959,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.authorizationId authorizationId {
+        public test_WS_Forms.sendWasteDCSAB.authorizationId authorizationId {
             get {
                 return this.authorizationIdField;
             }

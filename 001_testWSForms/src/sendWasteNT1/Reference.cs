@@ -330,13 +330,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityId entityIdField;
+        private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string managerTypeCodeField;
@@ -345,7 +345,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string managerTypeDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.wasteOperatorCenterEntity operatorCentreField;
+        private WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentreField;
         
         [System.ComponentModel.Browsable(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -384,7 +384,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -397,7 +397,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityId entityId {
+        public test_WS_Forms.sendWasteDCSAB.entityId entityId {
             get {
                 return this.entityIdField;
             }
@@ -410,7 +410,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -449,7 +449,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.wasteOperatorCenterEntity operatorCentre {
+        public WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentre {
             get {
                 return this.operatorCentreField;
             }
@@ -486,16 +486,16 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityId entityIdField;
+        private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.wasteOperatorCenterEntity operatorCentreField;
+        private WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentreField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string producerTypeCodeField;
@@ -540,7 +540,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -553,7 +553,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityId entityId {
+        public test_WS_Forms.sendWasteDCSAB.entityId entityId {
             get {
                 return this.entityIdField;
             }
@@ -566,7 +566,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -579,7 +579,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.wasteOperatorCenterEntity operatorCentre {
+        public WasteOperatorCenterEntity.wasteOperatorCenterEntity operatorCentre {
             get {
                 return this.operatorCentreField;
             }
@@ -648,13 +648,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string extendedLERDenominationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.residuesBagType residueBagField;
+        private ResiduesBagType.residuesBagType residueBagField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string residueDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.tablesDataMaster residueTablesField;
+        private TablesDataMaster.tablesDataMaster residueTablesField;
         
         [System.ComponentModel.Browsable(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -719,7 +719,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.residuesBagType residueBag {
+        public ResiduesBagType.residuesBagType residueBag {
             get {
                 return this.residueBagField;
             }
@@ -745,7 +745,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.tablesDataMaster residueTables {
+        public TablesDataMaster.tablesDataMaster residueTables {
             get {
                 return this.residueTablesField;
             }
@@ -782,13 +782,13 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string entityCommercialNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityFJ entityFJField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityId entityIdField;
+        private test_WS_Forms.sendWasteDCSAB.entityId entityIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.entityName entityNameField;
+        private test_WS_Forms.queryEnvironmentalMasterData.entityName entityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string operatorTypeCodeField;
@@ -833,7 +833,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityFJ entityFJ {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityFJ entityFJ {
             get {
                 return this.entityFJField;
             }
@@ -846,7 +846,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityId entityId {
+        public test_WS_Forms.sendWasteDCSAB.entityId entityId {
             get {
                 return this.entityIdField;
             }
@@ -859,7 +859,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.entityName entityName {
+        public test_WS_Forms.queryEnvironmentalMasterData.entityName entityName {
             get {
                 return this.entityNameField;
             }
@@ -979,25 +979,25 @@ namespace test_WS_Forms.sendWasteNT1 {
         private string authorizationCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.authorizationId authorizationIdField;
+        private test_WS_Forms.sendWasteDCSAB.authorizationId authorizationIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.address centerAddressField;
+        private Address.address centerAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.contact centerContactField;
+        private Contact.contact centerContactField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerEconomicActivityField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.spanishCenterId centerIDField;
+        private SpanishCenterId.spanishCenterId centerIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string centerPRTRField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private test_WS_Forms.sendWasteNT1.responsiblePerson centerResponsiblePersonField;
+        private ResponsiblePerson.responsiblePerson centerResponsiblePersonField;
         
         [System.ComponentModel.Browsable(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1023,7 +1023,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.authorizationId authorizationId {
+        public test_WS_Forms.sendWasteDCSAB.authorizationId authorizationId {
             get {
                 return this.authorizationIdField;
             }
@@ -1036,7 +1036,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.address centerAddress {
+        public Address.address centerAddress {
             get {
                 return this.centerAddressField;
             }
@@ -1049,7 +1049,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.contact centerContact {
+        public Contact.contact centerContact {
             get {
                 return this.centerContactField;
             }
@@ -1075,7 +1075,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.spanishCenterId centerID {
+        public SpanishCenterId.spanishCenterId centerID {
             get {
                 return this.centerIDField;
             }
@@ -1101,7 +1101,7 @@ namespace test_WS_Forms.sendWasteNT1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public test_WS_Forms.sendWasteNT1.responsiblePerson centerResponsiblePerson {
+        public ResponsiblePerson.responsiblePerson centerResponsiblePerson {
             get {
                 return this.centerResponsiblePersonField;
             }
