@@ -7,9 +7,9 @@ namespace test_WS_Forms.QueryWasteNT {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteNT/queryWasteNT", ReplyAction="http://tempuri.org/IqueryWasteNT/queryWasteNTResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://tempuri.org/IqueryWasteNT/queryWasteNTStringFault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        test_WS_Forms.QueryWasteNT.OutWasteNTResponseXML queryWasteNT(test_WS_Forms.QueryWasteNT.queryWasteNTXML request);
+        WSDLClasses.OutWasteNTResponseXML queryWasteNT(WSDLClasses.IncomingQueryWasteNTXMLWS request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteNT/queryWasteNT", ReplyAction="http://tempuri.org/IqueryWasteNT/queryWasteNTResponse")]
-        System.Threading.Tasks.Task<test_WS_Forms.QueryWasteNT.OutWasteNTResponseXML> queryWasteNTAsync(test_WS_Forms.QueryWasteNT.queryWasteNTXML request);
+        System.Threading.Tasks.Task<WSDLClasses.OutWasteNTResponseXML> queryWasteNTAsync(WSDLClasses.IncomingQueryWasteNTXMLWS request);
     }
 }

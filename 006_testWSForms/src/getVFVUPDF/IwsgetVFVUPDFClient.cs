@@ -29,7 +29,7 @@ namespace test_WS_Forms.getVFVUPDF {
             return base.Channel.getVFVUPDF(request);
         }
         
-        public test_WS_Forms.getVFVUPDF.getVFVUPDFResponseXML getVFVUPDF(test_WS_Forms.getVFVUPDF.Credenciales WSSecurity, test_WS_Forms.getVFVUPDF.vfvuCALDERIO _vfvu) {
+        public test_WS_Forms.getVFVUPDF.getVFVUPDFResponseXML getVFVUPDF(test_WS_Forms.sendWasteNT1.Credenciales WSSecurity, test_WS_Forms.getVFVUPDF.vfvuCALDERIO _vfvu) {
             test_WS_Forms.getVFVUPDF.getVFVUPDFXML inValue = new test_WS_Forms.getVFVUPDF.getVFVUPDFXML();
             inValue.WSSecurity = WSSecurity;
             inValue._vfvu = _vfvu;
@@ -42,7 +42,7 @@ namespace test_WS_Forms.getVFVUPDF {
             return base.Channel.getVFVUPDFAsync(request);
         }
         
-        public System.Threading.Tasks.Task<test_WS_Forms.getVFVUPDF.OutGetVFVUPDFResponseXML> getVFVUPDFAsync(test_WS_Forms.getVFVUPDF.Credenciales WSSecurity, test_WS_Forms.getVFVUPDF.vfvuCALDERIO _vfvu) {
+        public System.Threading.Tasks.Task<test_WS_Forms.getVFVUPDF.OutGetVFVUPDFResponseXML> getVFVUPDFAsync(test_WS_Forms.sendWasteNT1.Credenciales WSSecurity, test_WS_Forms.getVFVUPDF.vfvuCALDERIO _vfvu) {
             test_WS_Forms.getVFVUPDF.getVFVUPDFXML inValue = new test_WS_Forms.getVFVUPDF.getVFVUPDFXML();
             inValue.WSSecurity = WSSecurity;
             inValue._vfvu = _vfvu;

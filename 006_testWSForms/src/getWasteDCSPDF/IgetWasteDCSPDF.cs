@@ -7,9 +7,9 @@ namespace test_WS_Forms.getWasteDCSPDF {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IgetWasteDCSPDF/getWasteDCSPDF", ReplyAction="http://tempuri.org/IgetWasteDCSPDF/getWasteDCSPDFResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://tempuri.org/IgetWasteDCSPDF/getWasteDCSPDFStringFault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        test_WS_Forms.getWasteDCSPDF.OutWasteDCSPDFResponse getWasteDCSPDF(test_WS_Forms.getWasteDCSPDF.IncomingGetWasteDCSPDF request);
+        GetWasteDCSPDFResponseXML.getWasteDCSPDFResponseXML getWasteDCSPDF(WSDLClasses.IncomingGetWasteDCSPDFXMLWS request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IgetWasteDCSPDF/getWasteDCSPDF", ReplyAction="http://tempuri.org/IgetWasteDCSPDF/getWasteDCSPDFResponse")]
-        System.Threading.Tasks.Task<test_WS_Forms.getWasteDCSPDF.OutWasteDCSPDFResponse> getWasteDCSPDFAsync(test_WS_Forms.getWasteDCSPDF.IncomingGetWasteDCSPDF request);
+        System.Threading.Tasks.Task<GetWasteDCSPDFResponseXML.getWasteDCSPDFResponseXML> getWasteDCSPDFAsync(WSDLClasses.IncomingGetWasteDCSPDFXMLWS request);
     }
 }

@@ -6,9 +6,9 @@ namespace test_WS_Forms.queryWasteDCS {
     public interface IqueryWasteDCS {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteDCS/queryWasteDCS", ReplyAction="http://tempuri.org/IqueryWasteDCS/queryWasteDCSResponse")]
-        test_WS_Forms.queryWasteDCS.OutWasteDCSResponseXML queryWasteDCS(test_WS_Forms.queryWasteDCS.queryWasteDCSXML request);
+        WSDLClasses.OutWasteDCSResponseXML queryWasteDCS(WSDLClasses.IncomingQueryWasteDCSXMLWS request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IqueryWasteDCS/queryWasteDCS", ReplyAction="http://tempuri.org/IqueryWasteDCS/queryWasteDCSResponse")]
-        System.Threading.Tasks.Task<test_WS_Forms.queryWasteDCS.OutWasteDCSResponseXML> queryWasteDCSAsync(test_WS_Forms.queryWasteDCS.queryWasteDCSXML request);
+        System.Threading.Tasks.Task<WSDLClasses.OutWasteDCSResponseXML> queryWasteDCSAsync(WSDLClasses.IncomingQueryWasteDCSXMLWS request);
     }
 }

@@ -6,9 +6,9 @@ namespace test_WS_Forms.sendWasteDCS {
     public interface IsendWasteDCS {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IsendWasteDCS/SendWasteDCS", ReplyAction="http://tempuri.org/IsendWasteDCS/SendWasteDCSResponse")]
-        test_WS_Forms.sendWasteDCS.OutWasteDCSResponseXML SendWasteDCS(test_WS_Forms.sendWasteDCS.sendWasteDCSXML request);
+        WSDLClasses.OutWasteDCSResponseXML SendWasteDCS(WSDLClasses.IncomingWasteDCSXMLWS request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IsendWasteDCS/SendWasteDCS", ReplyAction="http://tempuri.org/IsendWasteDCS/SendWasteDCSResponse")]
-        System.Threading.Tasks.Task<test_WS_Forms.sendWasteDCS.OutWasteDCSResponseXML> SendWasteDCSAsync(test_WS_Forms.sendWasteDCS.sendWasteDCSXML request);
+        System.Threading.Tasks.Task<WSDLClasses.OutWasteDCSResponseXML> SendWasteDCSAsync(WSDLClasses.IncomingWasteDCSXMLWS request);
     }
 }
