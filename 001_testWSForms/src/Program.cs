@@ -13,6 +13,7 @@ namespace test_WS_Forms
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmPrincipal());
         }
     }
 }
