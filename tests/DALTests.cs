@@ -116,6 +116,17 @@ namespace Tests
         }
 
         [Fact]
+        public void LeerObjetos_DevuelveLosObjetosPersistentes()
+        {
+            IDAL obj_dal = DALFactory.ObtenerDAL();
+            obj_dal.Insertar(Recibo(9060));
+            Microsoft.VisualBasic.Collection obj_objetos = obj_dal.LeerObjetos("from RES_AD30_RECIBO where RECORDCODE = 'RC-9060'");
+            obj_dal.CerrarSesion();
+            Assert.Equal(1, obj_objetos.Count);
+            Assert.Equal(9060, ((RES_AD30_RECIBO)obj_objetos[1]).ID);
+        }
+
+        [Fact]
         public void EjecutarComando_ConParametros()
         {
             IDAL obj_dal = DALFactory.ObtenerDAL();
@@ -190,7 +201,9 @@ namespace Tests
             obj_dal.CerrarSesion();
             obj_dal = DALFactory.ObtenerDAL();
             Assert.Throws<DALErrorClaveDuplicadaEx>(() => obj_dal.Insertar(Recibo(9040)));
+            obj_dal.Insertar(Recibo(9041));
             obj_dal.CerrarSesion();
+            Assert.Equal("RC-9041", Leer(9041).RECORDCODE);
         }
 
         [Fact]
@@ -220,7 +233,7 @@ namespace Tests
         [Fact]
         public void SQLEjecutado_LlegaAlLogDALSQL()
         {
-            new RES_AD30_RECIBO();
+            log4net.LogManager.ResetConfiguration();
             string str_sql = "SELECT '" + Guid.NewGuid() + "' FROM RES_AD30_RECIBO";
             IDAL obj_dal = DALFactory.ObtenerDAL();
             obj_dal.LeerDataSet(str_sql);

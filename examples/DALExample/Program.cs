@@ -23,7 +23,17 @@ namespace DALExample
             {
                 string[] str_partes = str_arg.Split(new[] { '=' }, 2);
                 PropertyInfo obj_propiedad = typeof(RES_AD30_RECIBO).GetProperty(str_partes[0]);
-                obj_propiedad.SetValue(obj_recibo, Convert.ChangeType(str_partes[1], obj_propiedad.PropertyType));
+                try
+                {
+                    obj_propiedad.SetValue(obj_recibo, Convert.ChangeType(str_partes[1], obj_propiedad.PropertyType));
+                }
+                catch (Exception)
+                {
+                    // An unknown NAME, no '=', or a value that does not convert to the property's type.
+                    Console.Error.WriteLine("Argumento no valido: " + str_arg);
+                    Console.Error.WriteLine("Uso: DALExample.exe ID=1 RECORDCODE=RC-1 SIGNER=Ana RECORDTIME=2024-05-06T07:08:09 WASTE_ID=7 ...");
+                    return 2;
+                }
             }
             try
             {

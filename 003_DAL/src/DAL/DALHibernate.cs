@@ -189,6 +189,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorConcurrenciaEx(p_EstadoObsoletoEx);
             }
@@ -201,6 +202,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 // Exact type comparison: subclasses of OracleException fall through to
                 // DALErrorSistemaEx.
@@ -231,6 +233,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorSistemaEx(p_E);
             }
@@ -264,6 +267,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorConcurrenciaEx(p_EstadoObsoletoEx);
             }
@@ -274,6 +278,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 if (c_error.GetType() == typeof(Oracle.DataAccess.Client.OracleException))
                 {
@@ -300,6 +305,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorSistemaEx(p_E);
             }
@@ -331,6 +337,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorConcurrenciaEx(p_EstadoObsoletoEx);
             }
@@ -341,6 +348,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 if (c_error.GetType() == typeof(Oracle.DataAccess.Client.OracleException))
                 {
@@ -367,6 +375,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorSistemaEx(p_E);
             }
@@ -399,6 +408,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorConcurrenciaEx(p_EstadoObsoletoEx);
             }
@@ -409,6 +419,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 if (c_error.GetType() == typeof(Oracle.DataAccess.Client.OracleException))
                 {
@@ -435,6 +446,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorSistemaEx(p_E);
             }
@@ -468,6 +480,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorConcurrenciaEx(p_EstadoObsoletoEx);
             }
@@ -476,6 +489,7 @@ namespace DAL
                 if (c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
+                    aObjSesion.Clear();
                 }
                 throw new DALErrorSistemaEx(p_E);
             }
@@ -506,13 +520,29 @@ namespace DAL
         }
 
         /// <summary>
-        /// Not supported by this DAL, it always returns null
+        /// Runs a query (HQL) through the session and returns the persistent objects it finds
         /// </summary>
-        /// <param name="pStrComando">Select SQL sentence</param>
+        /// <param name="pStrComando">Select HQL sentence</param>
         public Collection LeerObjetos(string pStrComando)
         {
-            // Always returns null; callers must not rely on a collection.
-            return null;
+            Collection c_objetos = new Collection();
+            try
+            {
+                aObjTrazador.logInfo(pStrComando, null);
+                foreach (object c_objeto in aObjSesion.CreateQuery(pStrComando).List())
+                {
+                    c_objetos.Add(c_objeto);
+                }
+            }
+            catch (NHibernate.ADOException p_ADOEx) when (p_ADOEx.InnerException is Oracle.DataAccess.Client.OracleException)
+            {
+                throw new DALErrorEjecutarComandoEx(p_ADOEx.InnerException);
+            }
+            catch (Exception p_E)
+            {
+                throw new DALErrorSistemaEx(p_E);
+            }
+            return c_objetos;
         }
 
         /// <summary>

@@ -16,10 +16,11 @@ namespace DAL
         #region Constructors
 
         /// <summary>
-        /// Creates a new logger
+        /// Creates a new logger and loads the log4net configuration, as Trazador4Net does
         /// </summary>
         public TrazadorLog4NETDALSQL()
         {
+            log4net.Config.XmlConfigurator.Configure();
         }
         #endregion
 
