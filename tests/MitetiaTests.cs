@@ -23,11 +23,11 @@ namespace Tests
             return obj_Doc;
         }
 
-        /// <summary>Text with a header and its sender loads into the objects.</summary>
+        /// <summary>Text with a header and its sender loads into the objects; comments and whitespace between sections are skipped.</summary>
         [Fact]
         public void LoadCadenaXML_LeeLaCabeceraYSuRemitente()
         {
-            mitetiaDocument obj_Doc = Cargar(Cabecera);
+            mitetiaDocument obj_Doc = Cargar("<!-- cabecera -->\n  " + Cabecera);
 
             Assert.Equal("1.0", obj_Doc.obj_schemaVersion.str_Valor);
             Assert.Equal("H-1", obj_Doc.obj_header.obj_ID.str_Valor);
@@ -71,7 +71,7 @@ namespace Tests
             Assert.Equal("Planta", obj_Otra.obj_header.obj_sender.obj_centerID.obj_centerDenomination.str_Valor);
         }
 
-        /// <summary>The plain root is a bare mitetia with the version and the same sections.</summary>
+        /// <summary>The plain root is a bare mitetia with the version and the same sections, and it loads back.</summary>
         [Fact]
         public void SaveXMLSinMail_EscribeLaRaizSinEspacioDeNombres()
         {
@@ -83,6 +83,11 @@ namespace Tests
             Assert.Equal("1.0", obj_Raiz.GetAttribute("schemaVersion"));
             Assert.Equal(1, obj_Raiz.Attributes.Count);
             Assert.Equal(obj_Doc.SaveXML(true).DocumentElement.InnerXml, obj_Raiz.InnerXml);
+
+            var obj_Otra = new mitetiaDocument();
+            obj_Otra.LoadXML(obj_Raiz.OwnerDocument);
+            Assert.Equal("1.0", obj_Otra.obj_schemaVersion.str_Valor);
+            Assert.Equal("B12345678", obj_Otra.obj_header.obj_sender.obj_NIF.str_Valor);
         }
 
         /// <summary>

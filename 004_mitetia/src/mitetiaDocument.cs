@@ -101,9 +101,8 @@ namespace mitetia
         }
 
         /// <summary>
-        /// Only the first top-level node whose name contains ":mitetia" is read; the break below stops
-        /// the scan after it. A root without a prefix, such as the plain "mitetia" that SaveXML(false)
-        /// writes, is never matched, and the call then loads nothing without raising an error.
+        /// Only the first top-level node whose local name is "mitetia" is read, with or without a
+        /// prefix (SaveXML(false) writes a plain "mitetia"); the break below stops the scan after it.
         /// </summary>
         public void LoadXML(XmlDocument obj_xml)
         {
@@ -111,7 +110,7 @@ namespace mitetia
             {
                 foreach (XmlNode obj_Etiqueta in obj_xml.ChildNodes)
                 {
-                    if (obj_Etiqueta.Name.Contains(":mitetia"))
+                    if (obj_Etiqueta.LocalName == "mitetia")
                     {
                         // Namespace declarations and the schema location are accepted without
                         // effect, and any other "xmlns:" prefix is tolerated as well. Every other
@@ -127,6 +126,7 @@ namespace mitetia
                                 case "xsi:schemaLocation":
                                 case "xmlns:mitetia":
                                 case "xmlns:xsi":
+                                case "xmlns":
                                     break;
                                 default:
                                     if (!obj_Atributo.Name.Contains("xmlns:"))
@@ -141,6 +141,11 @@ namespace mitetia
                         // earlier one, so only the last occurrence survives.
                         foreach (XmlNode obj_Nodo in obj_Etiqueta.ChildNodes)
                         {
+                            // Text, comments and whitespace between the sections are skipped.
+                            if (obj_Nodo.NodeType != XmlNodeType.Element)
+                            {
+                                continue;
+                            }
                             // Names are compared without a prefix, so section elements must be
                             // unqualified.
                             switch (obj_Nodo.Name)
@@ -164,8 +169,6 @@ namespace mitetia
                                 case "soils":
                                 case "eprtr":
                                     throw new mitetia.mitetiaExceptions.NotImplementedException(obj_Nodo.Name);
-                                // Whitespace or comment children also land here, because this loop
-                                // does not filter by node type.
                                 default:
                                     throw new mitetia.mitetiaExceptions.UnknownTagException(obj_Nodo.Name);
                             }
