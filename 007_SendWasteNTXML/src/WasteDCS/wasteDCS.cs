@@ -425,9 +425,9 @@ namespace WasteDCS
 
         /// <summary>
         /// Optional parts are skipped when their field is null: the annulled document, end date,
-        /// representation, DA, sending order, transport characteristics, SRAExtended, refused
-        /// action and the whole acceptance block. Every other part is written, with null values as
-        /// they are.
+        /// representation, DA, sending order, transport characteristics, transporters, SRAExtended,
+        /// effects, refused action and the whole acceptance block. Every other part is written,
+        /// with null values as they are.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
@@ -512,9 +512,12 @@ namespace WasteDCS
             }
             dcs.AppendChild(dcsNodo);
             //serializar si esta lista DCSTransporterData
-            foreach (wasteTransporterCenterEntity entidad in _DCSTransporterData)
+            if (_DCSTransporterData != null)
             {
-                dcs.AppendChild(entidad.Serializar(doc));
+                foreach (wasteTransporterCenterEntity entidad in _DCSTransporterData)
+                {
+                    dcs.AppendChild(entidad.Serializar(doc));
+                }
             }
             //entindad SRAExtended
             if (SRAExtended != null)
@@ -525,13 +528,14 @@ namespace WasteDCS
             if (DCSRealQuantity != null)
             {
                 dcsNodo = doc.CreateElement("DCSAcceptanceData");
-                // When the block is written, _DCSEffects must be non-null. It stays null when no
-                // DCSEffects element was loaded.
-                foreach (effectBlock entidadEffectBlock in _DCSEffects)
+                if (_DCSEffects != null)
                 {
-                    dcsElementos = doc.CreateElement("DCSEffects");
-                    dcsElementos.AppendChild(entidadEffectBlock.Serializar(doc));
-                    dcsNodo.AppendChild(dcsElementos);
+                    foreach (effectBlock entidadEffectBlock in _DCSEffects)
+                    {
+                        dcsElementos = doc.CreateElement("DCSEffects");
+                        dcsElementos.AppendChild(entidadEffectBlock.Serializar(doc));
+                        dcsNodo.AppendChild(dcsElementos);
+                    }
                 }
                 dcsElementos = doc.CreateElement("DCSRealQuantity");                               
                 dcsElementos.AppendChild(doc.CreateTextNode(_DCSRealQuantity));                               
