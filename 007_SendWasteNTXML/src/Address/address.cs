@@ -30,15 +30,6 @@ namespace Address
         
         #endregion
 
-        /// <summary>
-        /// Both parts start as non-null, so by default both are written by Serializar.
-        /// </summary>
-        public address()
-        {
-            spanishAddress = new SpanishAddress.spanishAddress();
-            foreignAddress = new ForeignAddress.foreignAddress();
-        }
-
         #region Load methods
         public void CargarXml(XmlNode obj_raiz)
         {
@@ -70,13 +61,13 @@ namespace Address
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode elemento)
         {
-            // The Spanish address is written before the foreign one when both pass the check.
-            if ((spanishAddress != null) && (spanishAddress.ToString().Trim() != string.Empty))
+            // The Spanish address is written before the foreign one when both are set.
+            if (spanishAddress != null)
             {
                 elemento.AppendChild(spanishAddress.Serializar(doc));
             }
            
-            if ((foreignAddress != null) && (foreignAddress.ToString().Trim() != string.Empty))
+            if (foreignAddress != null)
             {
                 elemento.AppendChild(foreignAddress.Serializar(doc));
             }

@@ -35,9 +35,8 @@ namespace EntityName
         //Constructor
         public entityName()
         {
-            // Both parts start as non-null, so Serializar can call reasonAssociation without a
-            // check.
-            fullName = new NamePerson.namePerson();
+            // reasonAssociation starts as non-null, so Serializar can call it without a check.
+            // fullName stays null, and unwritten, until it is read or set.
             reasonAssociation = new Association.association(); 
         }
 

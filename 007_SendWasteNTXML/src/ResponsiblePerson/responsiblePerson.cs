@@ -10,8 +10,8 @@ using PersonJob;
 namespace ResponsiblePerson
 {
     /// <summary>
-    /// The person responsible for a centre. The constructor creates every child so that Serializar
-    /// can call into them without null checks.
+    /// The person responsible for a centre. The constructor creates the sex and name, which
+    /// Serializar always writes; the other parts are written only when read or set.
     /// </summary>
     public class responsiblePerson
     {
@@ -19,10 +19,6 @@ namespace ResponsiblePerson
         public responsiblePerson()
         {
             personName = new namePerson();
-            personNIF = new personID();
-            personContact = new contact();
-            personAddress = new address();
-            personJob = new personJob();
             personSex = new sex();
         }
         protected sex _personSex;
@@ -144,9 +140,7 @@ namespace ResponsiblePerson
             XmlNode xpersonName = doc.CreateElement("personName");
             xcenterResponsiblePerson.AppendChild(personName.Serializar(doc, xpersonName));
 
-            // The non-blank checks on personNIF, personContact, personAddress and personJob depend
-            // on what each class returns from ToString.
-            if (((this.personNIF != null) && (this.personNIF.ToString().Trim() != "")))
+            if (this.personNIF != null)
             {
                 xcenterResponsiblePerson.AppendChild(personNIF.Serializar(doc));
             }
@@ -171,12 +165,12 @@ namespace ResponsiblePerson
                 xcenterResponsiblePerson.AppendChild(xidpersonResponsibility);
             }
 
-            if (((this.personContact != null) && (this.personContact.ToString().Trim() != "")))
+            if (this.personContact != null)
             {
                 XmlNode xpersonContact = doc.CreateElement("personContact");
                 xcenterResponsiblePerson.AppendChild(personContact.Serializar(doc, xpersonContact));
             }
-            if (((this.personAddress != null) && (this.personAddress.ToString().Trim() != "")))
+            if (this.personAddress != null)
             {
                 XmlNode xpersonAddress = doc.CreateElement("personAddress");
 
@@ -184,7 +178,7 @@ namespace ResponsiblePerson
                 xcenterResponsiblePerson.AppendChild(personAddress.Serializar(doc, xpersonAddress));
             }
 
-            if (((this.personJob != null) && (this.personJob.ToString().Trim() != "")))
+            if (this.personJob != null)
             {
                 xcenterResponsiblePerson.AppendChild(personJob.Serializar(doc));
             }

@@ -15,8 +15,8 @@ namespace WasteCenter
     public class wasteCenter
     {
         /// <summary>
-        /// Every child object is created up front so that Serializar can call into each one even
-        /// when the loaded XML left it out.
+        /// Every child object but the optional responsible person is created up front so that
+        /// Serializar can call into each one even when the loaded XML left it out.
         /// </summary>
         public wasteCenter()
         {
@@ -25,7 +25,6 @@ namespace WasteCenter
             centerID = new spanishCenterId();
             centerAddress = new address();
             authorizationId = new authorizationId();
-            centerResponsiblePerson = new responsiblePerson();
             centerContact = new contact();
 
 
@@ -107,8 +106,7 @@ namespace WasteCenter
                         centerContact.CargarXml(xNodes);
                         break;
                     case "centerresponsibleperson":
-                        // An empty element is skipped, which keeps the default-constructed person
-                        // so Serializar can still read its personNIF.
+                        // An empty element is skipped, so no responsible person is written.
                         if (xNodes.ChildNodes[0] != null)
                         {
                             centerResponsiblePerson = new responsiblePerson();
@@ -168,9 +166,7 @@ namespace WasteCenter
             XmlNode xcenterContact = doc.CreateElement("centerContact");
             xEntityCenter.AppendChild(centerContact.Serializar(doc, xcenterContact));
 
-            // The responsible person is written only when its NIF object renders to non-blank
-            // text. It relies on personNIF being non-null and on its ToString result.
-            if (((centerResponsiblePerson.personNIF != null) && (centerResponsiblePerson.personNIF.ToString().Trim() != "")))
+            if (centerResponsiblePerson != null)
             {
                 xEntityCenter.AppendChild(centerResponsiblePerson.Serializar(doc));
             }
