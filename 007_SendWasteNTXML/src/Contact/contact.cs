@@ -82,8 +82,8 @@ namespace Contact
 
         /// <summary>
         /// Appends the children to the element the caller passes in and returns that same element.
-        /// The order is phones, fax, mail. phone1 and mail are always written, and the rest only
-        /// when non-null.
+        /// The order is phones, fax, mail. phone1 is always written, and the rest only when
+        /// non-null.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode elemento)
         {
@@ -123,11 +123,14 @@ namespace Contact
                 elemento.AppendChild(contacto);
             }
 
-            contacto = doc.CreateElement("mail");
-            dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-            dcsElementos.Value = _mail;
-            contacto.AppendChild(dcsElementos);
-            elemento.AppendChild(contacto);
+            if (mail != null)
+            {
+                contacto = doc.CreateElement("mail");
+                dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
+                dcsElementos.Value = _mail;
+                contacto.AppendChild(dcsElementos);
+                elemento.AppendChild(contacto);
+            }
 
             return elemento;
         }

@@ -643,8 +643,7 @@ namespace Representation {
         }
 
         /// <summary>
-        /// Both entities must be set before calling this, because they are dereferenced without
-        /// checks. representedCenter is always emitted, even when null. The element is named
+        /// Each entity and representedCenter is written only when set. The element is named
         /// nombre: NTRepresentationData unless the caller names another (DCSRepresentationData).
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTRepresentationData")
@@ -653,17 +652,26 @@ namespace Representation {
             System.Xml.XmlNode XMlNodo = null;
             System.Xml.XmlNode XMlHijo = null;
 
-            System.Xml.XmlNode XMlTemporal = doc.CreateElement("representativeEntity");
-            XMlPadre.AppendChild(representativeEntity.Serializar(doc, XMlTemporal));
+            if (this.representativeEntity != null)
+            {
+                System.Xml.XmlNode XMlTemporal = doc.CreateElement("representativeEntity");
+                XMlPadre.AppendChild(representativeEntity.Serializar(doc, XMlTemporal));
+            }
 
-            System.Xml.XmlNode XMlTemporal1 = doc.CreateElement("representedEntity");
-            XMlPadre.AppendChild(representedEntity.Serializar(doc, XMlTemporal1));
+            if (this.representedEntity != null)
+            {
+                System.Xml.XmlNode XMlTemporal1 = doc.CreateElement("representedEntity");
+                XMlPadre.AppendChild(representedEntity.Serializar(doc, XMlTemporal1));
+            }
 
-            XMlNodo = doc.CreateElement("representedCenter");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _representedCenter;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.representedCenter != null)
+            {
+                XMlNodo = doc.CreateElement("representedCenter");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _representedCenter;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             return XMlPadre;
         }
@@ -1382,11 +1390,14 @@ namespace SpanishAddress {
 
             XMlPadre.AppendChild(XMlRama);
 
-            XMlNodo = doc.CreateElement("address");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _address;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.address != null)
+            {
+                XMlNodo = doc.CreateElement("address");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _address;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             if (this.industrialEstate != null)
             {
@@ -1397,11 +1408,14 @@ namespace SpanishAddress {
                 XMlPadre.AppendChild(XMlNodo);
             }
 
-            XMlNodo = doc.CreateElement("CP");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _CP;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.CP != null)
+            {
+                XMlNodo = doc.CreateElement("CP");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _CP;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             // The whole postOffice block depends only on postOfficeNumber. Once it is written,
             // postOfficeCP and postOfficeMunicipality are always emitted inside it, whatever their

@@ -82,19 +82,22 @@ namespace TablesDataMaster
 
 
         /// <summary>
-        /// Appends into the element the caller supplies and returns that same element. table2 is
-        /// always written, even when its value is null.
+        /// Appends into the element the caller supplies and returns that same element. Each part
+        /// is written only when set.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode elemento)
         {
             XmlNode xElemento = null;
             XmlNode xValor = null;
 
-            xElemento = doc.CreateElement("table2");
-            xValor = doc.CreateNode(XmlNodeType.Text, "", "");
-            xValor.Value = _table2;
-            xElemento.AppendChild(xValor);
-            elemento.AppendChild(xElemento);
+            if ((table2 != null))
+            {
+                xElemento = doc.CreateElement("table2");
+                xValor = doc.CreateNode(XmlNodeType.Text, "", "");
+                xValor.Value = _table2;
+                xElemento.AppendChild(xValor);
+                elemento.AppendChild(xElemento);
+            }
 
             // Only null is checked here, so an empty string still produces an empty table5
             // element. Both values go out as table5 elements, the way CargarXml reads them.

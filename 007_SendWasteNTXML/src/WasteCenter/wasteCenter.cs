@@ -153,11 +153,14 @@ namespace WasteCenter
             XmlNode xValor = null;
 
             xEntityCenter.AppendChild(centerID.Serializar(doc));
-            xElemento = doc.CreateElement("centerEconomicActivity");
-            xValor = doc.CreateNode(XmlNodeType.Text, "", "");
-            xValor.Value = centerEconomicActivity;
-            xElemento.AppendChild(xValor);
-            xEntityCenter.AppendChild(xElemento);
+            if (centerEconomicActivity != null)
+            {
+                xElemento = doc.CreateElement("centerEconomicActivity");
+                xValor = doc.CreateNode(XmlNodeType.Text, "", "");
+                xValor.Value = centerEconomicActivity;
+                xElemento.AppendChild(xValor);
+                xEntityCenter.AppendChild(xElemento);
+            }
 
             XmlNode xcenterAddress = doc.CreateElement("centerAddress");
             // The caller creates the wrapper element and the child class fills it, which is why
@@ -183,11 +186,14 @@ namespace WasteCenter
 
             xElemento = doc.CreateElement("wasteCenterAuthorization");
             xElemento.AppendChild(authorizationId.Serializar(doc));
-            xElemento2 = doc.CreateElement("authorizationCode");
-            xValor = doc.CreateNode(XmlNodeType.Text, "", "");
-            xValor.Value = authorizationCode;
-            xElemento2.AppendChild(xValor);
-            xElemento.AppendChild(xElemento2);
+            if (authorizationCode != null)
+            {
+                xElemento2 = doc.CreateElement("authorizationCode");
+                xValor = doc.CreateNode(XmlNodeType.Text, "", "");
+                xValor.Value = authorizationCode;
+                xElemento2.AppendChild(xValor);
+                xElemento.AppendChild(xElemento2);
+            }
             xEntityCenter.AppendChild(xElemento);
 
             return xEntityCenter;
