@@ -85,14 +85,13 @@ namespace WasteManagerCenterEntity {
 
         /// <summary>
         /// The parts are created up front so Serializar can call them. operatorCentre starts
-        /// without entityFJ, so it is not written until filled in.
+        /// null, so it is not written until loaded or set.
         /// </summary>
         public wasteManagerCenterEntity() {
             this.entityId = new EntityId.entityId();
             this.entityFJ = new EntityFJ.entityFJ();
             this.entityName = new EntityName.entityName();
             this.entityCenter = new WasteCenter.wasteCenter();
-            this.operatorCentre = new WasteOperatorCenterEntity.wasteOperatorCenterEntity();
         }
 
         /// <summary>
@@ -190,9 +189,7 @@ namespace WasteManagerCenterEntity {
                 childnode.Attributes.SetNamedItem(nodoAtributo);
             }
             resultado.AppendChild(childnode);
-            // The operator is written only when its entityFJ is set. That is the case after an
-            // operator element with entityFJ was loaded, or after entityFJ was assigned.
-            if (operatorCentre.entityFJ != null) {
+            if (operatorCentre != null) {
                 resultado.AppendChild(operatorCentre.Serializar(doc));
             }
 

@@ -123,8 +123,8 @@ namespace WasteOperatorCenterEntity {
         
         /// <summary>
         /// Builds the operator element. This class has no constructor, so entityId, entityFJ,
-        /// entityName and entityCenter are null unless they were loaded or set. All four must be
-        /// non-null before this is called.
+        /// entityName and entityCenter are null unless they were loaded or set; the parts left
+        /// null are skipped.
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc) {
             System.Xml.XmlNode resultado = doc.CreateElement("operator");
@@ -135,10 +135,15 @@ namespace WasteOperatorCenterEntity {
             // Children are appended in a fixed sequence: entityId, entityFJ, entityName, optional
             // entityCommercialName, entityCenter, then wasteOperatorType. The output follows that
             // order.
-            System.Xml.XmlNode childNode = doc.CreateElement("entityId");
-            resultado.AppendChild(entityId.Serializar(doc, childNode));
-            resultado.AppendChild(entityFJ.Serializar(doc));
-            resultado.AppendChild(entityName.Serializar(doc));
+            if (entityId != null) {
+                resultado.AppendChild(entityId.Serializar(doc, doc.CreateElement("entityId")));
+            }
+            if (entityFJ != null) {
+                resultado.AppendChild(entityFJ.Serializar(doc));
+            }
+            if (entityName != null) {
+                resultado.AppendChild(entityName.Serializar(doc));
+            }
             // Only null suppresses the element here, so an empty string still produces an empty
             // entityCommercialName.
             if (entityCommercialName != null) {
@@ -148,7 +153,9 @@ namespace WasteOperatorCenterEntity {
                 nodoEntityCommercialName.AppendChild(nodoEntityCommercialNameValue);
                 resultado.AppendChild(nodoEntityCommercialName);
             }
-            resultado.AppendChild(entityCenter.Serializar(doc));
+            if (entityCenter != null) {
+                resultado.AppendChild(entityCenter.Serializar(doc));
+            }
 
             XmlNode childnode = doc.CreateElement("wasteOperatorType");
             // operatorTypeCode is always written, whatever its value. operatorTypeDescription is

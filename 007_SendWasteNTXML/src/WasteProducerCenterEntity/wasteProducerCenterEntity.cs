@@ -84,15 +84,14 @@ namespace WasteProducerCenterEntity {
         }
 
         /// <summary>
-        /// operatorCentre is created here without an entityFJ. Serializar therefore leaves the
-        /// operator out until an operator element is loaded or entityFJ is set.
+        /// operatorCentre starts null. Serializar therefore leaves the operator out until an
+        /// operator element is loaded or operatorCentre is set.
         /// </summary>
         public wasteProducerCenterEntity() {
             this.entityId = new EntityId.entityId();
             this.entityFJ = new EntityFJ.entityFJ();
             this.entityName = new EntityName.entityName();
             this.entityCenter = new WasteCenter.wasteCenter();
-            this.operatorCentre = new WasteOperatorCenterEntity.wasteOperatorCenterEntity();
         }
 
         /// <summary>
@@ -135,8 +134,8 @@ namespace WasteProducerCenterEntity {
                             }
                         }
                         break;
-                    // An operator element with no children is skipped, so the placeholder from the
-                    // constructor, or an earlier value, remains.
+                    // An operator element with no children is skipped, so no operator, or an
+                    // earlier value, remains.
                     case "operator":
                         if (hijo_2.ChildNodes[0] != null) {
                             this.operatorCentre = new WasteOperatorCenterEntity.wasteOperatorCenterEntity();
@@ -191,9 +190,7 @@ namespace WasteProducerCenterEntity {
                 childnode.Attributes.SetNamedItem(nodoAtributo);
             }
             resultado.AppendChild(childnode);
-            // entityFJ decides whether the operator is present. After the constructor it is null,
-            // so an operator that was never loaded or filled in is omitted.
-            if(operatorCentre.entityFJ != null) { 
+            if(operatorCentre != null) { 
                 resultado.AppendChild(operatorCentre.Serializar(doc));
             }
 
