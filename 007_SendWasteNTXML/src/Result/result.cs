@@ -44,6 +44,8 @@ namespace Result
                     case "resultok":
                         resultOk = new resultOK();
                         resultOk.CargarXml(nodo);
+                        // Serializar writes the warnings under resultOK: read them from there too.
+                        CargarXml(nodo);
                         break;
                     // Each resultWarning element adds one entry. The list stays null when there
                     // are none.

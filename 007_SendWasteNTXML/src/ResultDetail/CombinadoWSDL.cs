@@ -81,8 +81,8 @@ namespace ResultDetail {
         }
         /// <summary>
         /// Writes the code and description as attributes onto the element passed in.
-        /// resultDetailCode is always set, even when null. The description is set only when it is
-        /// not null.
+        /// resultDetailCode is always set, even when null. The description and the value element
+        /// are written only when they are not null.
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, System.Xml.XmlNode elemento)
         {
@@ -99,9 +99,12 @@ namespace ResultDetail {
                 elemento.Attributes.SetNamedItem(XMlAtributo);   
             }
 
-            System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
-            XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
-            elemento.AppendChild(XMlValor);
+            if (this.resultDetailValue != null)
+            {
+                System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
+                XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
+                elemento.AppendChild(XMlValor);
+            }
 
             return elemento;
         }
@@ -292,14 +295,14 @@ namespace ResultWrong {
         {
             System.Xml.XmlNode XMlPadre = doc.CreateElement("resultWrong");
             
-            // This loop reads _resultError without a null check, while the warnings below are
-            // guarded.
-            foreach (ResultCodification.resultCodification obj in this._resultError)
+            if (this.resultError != null)
             {
-                System.Xml.XmlNode XMlTemp = null;
-                XMlTemp = doc.CreateElement("resultError");
-                XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
-           
+                foreach (ResultCodification.resultCodification obj in this._resultError)
+                {
+                    System.Xml.XmlNode XMlTemp = null;
+                    XMlTemp = doc.CreateElement("resultError");
+                    XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
+                }
             }
 
             if (this.resultWarning != null)
