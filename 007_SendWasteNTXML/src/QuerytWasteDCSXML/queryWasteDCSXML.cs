@@ -23,18 +23,18 @@ namespace QuerytWasteDCSXML
 
         #region Load methods
         /// <summary>
-        /// Matches on Name, so prefixed elements are skipped and wasteDCSCode stays null.
+        /// Matches on LocalName, so any namespace prefix on the request elements is accepted.
         /// </summary>
         public void CargarXml(XmlNode obj_raiz)
         {
             foreach (XmlNode n_nodo in obj_raiz.ChildNodes)
             {
-                switch (n_nodo.Name.ToLower())
+                switch (n_nodo.LocalName.ToLower())
                 {
                     case "querywastedcs":
                         foreach (XmlNode n_nodo2 in n_nodo.ChildNodes)
                         {
-                            switch (n_nodo2.Name.ToLower())
+                            switch (n_nodo2.LocalName.ToLower())
                             {
                                 case "wastedcscode":
                                     // An empty wasteDCSCode element has no text child and leaves

@@ -20,13 +20,13 @@ namespace QuerytWasteNTXML
         {
             foreach (XmlNode xNodes in obj_raiz.ChildNodes)
             {
-                switch (xNodes.Name.ToLower())
+                switch (xNodes.LocalName.ToLower())
                 {
 
                     case "querywastent":
                         foreach (XmlNode xNodes2 in xNodes.ChildNodes)
                         {
-                            switch (xNodes2.Name.ToLower())
+                            switch (xNodes2.LocalName.ToLower())
                             {
                                 case "wastentcode":
                                     // An empty wasteNTCode element leaves the previous value

@@ -31,17 +31,16 @@ namespace SendWasteNTXML
         {
             foreach (XmlNode nodo in obj_raiz.ChildNodes)
             {
-                switch (nodo.Name.ToLower())
+                switch (nodo.LocalName.ToLower())
                 {
-                    // Names are compared with their prefix, so the request must use the literal
-                    // prefix ns1. The same elements under another prefix are ignored.
-                    case "ns1:sendwastent":
+                    // LocalName: the request may use any namespace prefix, or none.
+                    case "sendwastent":
 
                         foreach (XmlNode nodoElementos in nodo.ChildNodes)
                         {
-                            switch (nodoElementos.Name.ToLower())
+                            switch (nodoElementos.LocalName.ToLower())
                             {
-                                case "ns1:incomingwastent":                                    
+                                case "incomingwastent":                                    
                                     wasteNT = new wasteNTE3S();
                                     wasteNT.CargarXml(nodoElementos);
                                     break;
