@@ -62,7 +62,7 @@ namespace Tests
         static readonly string DocumentoDCS = "<mitetia schemaVersion='1.0'><waste><wasteDCS " + DCSAtributos + ">" + DCSHijos("<wasteTransporterType transporterTypeCode='TT' transporterTypeDescription='Camion'/>") + "</wasteDCS></waste></mitetia><csv>CSV2</csv><gde>GDE2</gde>";
 
         static readonly string PeticionNT = "<ns1:sendWasteNT xmlns:ns1='urn:e3l'><ns1:incomingWasteNT " + NTAtributos + ">" + NTHijos + "</ns1:incomingWasteNT></ns1:sendWasteNT>";
-        static readonly string PeticionDCS = "<ns1:sendWasteDCS xmlns:ns1='urn:e3l'><ns1:incomingWasteDCS " + DCSAtributos + ">" + DCSHijos("<wasteTransporterType><transporterTypeCode>TT</transporterTypeCode></wasteTransporterType>") + "</ns1:incomingWasteDCS></ns1:sendWasteDCS>";
+        static readonly string PeticionDCS = "<ns1:sendWasteDCS xmlns:ns1='urn:e3l'><ns1:incomingWasteDCS " + DCSAtributos + ">" + DCSHijos("<wasteTransporterType transporterTypeCode='TT'/>") + "</ns1:incomingWasteDCS></ns1:sendWasteDCS>";
         #endregion
 
         #region Helpers

@@ -687,13 +687,12 @@ namespace WasteTransporterCenterCALDERIO {
                         CargarEntityCenter(obj_nodo);
                         break;
                     case "wastetransportertype":
-                        foreach (System.Xml.XmlNode obj_nodo_tasig in obj_nodo.ChildNodes) {
-                            switch (obj_nodo_tasig.Name.ToLower()) {
+                        // The type code is an attribute of wasteTransporterType, as the entity
+                        // version of this class reads and writes it.
+                        foreach (System.Xml.XmlAttribute obj_atrib in obj_nodo.Attributes) {
+                            switch (obj_atrib.Name.ToLower()) {
                                 case "transportertypecode":
-                                    // Here the transporter type code is read from an element's
-                                    // text. The entity version of this class reads it from an
-                                    // attribute instead.
-                                    this._transporterTypeCode = obj_nodo_tasig.ChildNodes[0].Value;
+                                    this._transporterTypeCode = obj_atrib.Value;
                                     break;
                                 default:
                                     break;
