@@ -63,6 +63,16 @@ namespace Tests
 
         static readonly string PeticionNT = "<ns1:sendWasteNT xmlns:ns1='urn:e3l'><ns1:incomingWasteNT " + NTAtributos + ">" + NTHijos + "</ns1:incomingWasteNT></ns1:sendWasteNT>";
         static readonly string PeticionDCS = "<ns1:sendWasteDCS xmlns:ns1='urn:e3l'><ns1:incomingWasteDCS " + DCSAtributos + ">" + DCSHijos("<wasteTransporterType transporterTypeCode='TT'/>") + "</ns1:incomingWasteDCS></ns1:sendWasteDCS>";
+
+        /// <summary>A sparse DCS request, that of WSResiduosTests without transporters: an operator and a representation with only an id, an acceptance without effects.</summary>
+        const string PeticionDCSEscasa = "<ns1:sendWasteDCS xmlns:ns1='urn:e3l'><ns1:incomingWasteDCS DCSCode='D9' DCSPhase='1' DCSYear='2024' DCSDate='2024-01-02' DCSStartDate='2024-01-03' DCSRegional='13'>"
+            + "<DCSRepresentationData><representativeEntity><nationalId>R9</nationalId></representativeEntity></DCSRepresentationData>"
+            + "<DCSTransferOperatorData><entityId><nationalId>B22222222</nationalId></entityId></DCSTransferOperatorData>"
+            + "<DCSProducerData><entityId><nationalId>B12345678</nationalId></entityId><operator><entityId><nationalId>O9</nationalId></entityId></operator></DCSProducerData>"
+            + "<DCSAdresseeData><entityId><nationalId>A87654321</nationalId></entityId></DCSAdresseeData>"
+            + "<DCSResidueData><DCSProducerResidueIdentification LERCode='150101'/><DCSAdresseeResidueIdentification LERCode='150102'/><DCSOtherResidueData><DCSNT>NT1</DCSNT><DCSClearWeight>5</DCSClearWeight></DCSOtherResidueData>"
+            + "<DCSAcceptanceData><DCSRealQuantity>4</DCSRealQuantity><DCSAcceptance>S</DCSAcceptance><DCSAcceptanceDate>2024-01-05</DCSAcceptanceDate><DCSDeliveryDate>2024-01-07</DCSDeliveryDate></DCSAcceptanceData></DCSResidueData>"
+            + "</ns1:incomingWasteDCS></ns1:sendWasteDCS>";
         #endregion
 
         #region Helpers
@@ -115,12 +125,13 @@ namespace Tests
             var obj_aviso = new ResultCodification.resultCodification { resultCode = "W1", resultDescription = "Aviso",
                 resultDetail = new System.Collections.Generic.List<ResultDetail.resultDetail> { obj_detalle1, obj_detalle2 } };
             var obj_resultado = new Result.result();
-            if (tipo == "wrong")
+            if (tipo.StartsWith("wrong"))
             {
                 obj_resultado.resultWrong = new ResultWrong.resultWrong
                 {
-                    resultError = new System.Collections.Generic.List<ResultCodification.resultCodification> { obj_aviso },
-                    resultWarning = new System.Collections.Generic.List<ResultCodification.resultCodification> { new ResultCodification.resultCodification { resultCode = "W2" } }
+                    resultError = tipo == "wrong" ? new System.Collections.Generic.List<ResultCodification.resultCodification> { obj_aviso } : null,
+                    resultWarning = new System.Collections.Generic.List<ResultCodification.resultCodification> { new ResultCodification.resultCodification { resultCode = "W2",
+                        resultDetail = new System.Collections.Generic.List<ResultDetail.resultDetail> { new ResultDetail.resultDetail { resultDetailCode = "D3" } } } }
                 };
                 return obj_resultado;
             }
@@ -134,11 +145,13 @@ namespace Tests
         #endregion
 
         #region One test per job
-        [Fact]
-        public void LeePeticionSendWasteNT()
+        [Theory]
+        [InlineData("ns1")]
+        [InlineData("e3l")]
+        public void LeePeticionSendWasteNT(string str_prefijo)
         {
             var obj_peticion = new SendWasteNTXML.sendWasteNTXML();
-            obj_peticion.CargarXml(Doc(PeticionNT));
+            obj_peticion.CargarXml(Doc(PeticionNT.Replace("ns1", str_prefijo)));
             Assert.Equal(EsperadoNT, VerNT(obj_peticion.wasteNT));
         }
 
@@ -199,6 +212,8 @@ namespace Tests
         [Theory]
         [InlineData("queryWasteNT", "<queryWasteNT><wasteNTCode>N1</wasteNTCode></queryWasteNT>", "N1")]
         [InlineData("queryWasteDCS", "<queryWasteDCS><wasteDCSCode>D1</wasteDCSCode></queryWasteDCS>", "D1")]
+        [InlineData("queryWasteNT", "<e3l:queryWasteNT xmlns:e3l='urn:e3l'><e3l:wasteNTCode>N4</e3l:wasteNTCode></e3l:queryWasteNT>", "N4")]
+        [InlineData("queryWasteDCS", "<e3l:queryWasteDCS xmlns:e3l='urn:e3l'><e3l:wasteDCSCode>D3</e3l:wasteDCSCode></e3l:queryWasteDCS>", "D3")]
         [InlineData("getWasteNTPDF", "<ns1:getWasteNTPDF xmlns:ns1='urn:e3l'><ns1:wasteNTCode>N2</ns1:wasteNTCode></ns1:getWasteNTPDF>", "N2")]
         [InlineData("getWasteNTPDF", "<queryWasteNT><wasteNTCode>N3</wasteNTCode></queryWasteNT>", "N3")]
         [InlineData("getWasteDCSPDF", "<ns1:getWasteDCSPDF xmlns:ns1='urn:e3l'><ns1:wasteDCSCode>D2</ns1:wasteDCSCode></ns1:getWasteDCSPDF>", "D2")]
@@ -219,10 +234,11 @@ namespace Tests
 
         #region Responses
         [Theory]
-        [InlineData("ok", "<resultOK resultCode='0' resultDescription='Correcto'/>", true)]
-        [InlineData("warnings", "<resultOK resultCode='0' resultDescription='Correcto'><resultWarning resultCode='W1' resultDescription='Aviso'><resultDetail resultDetailCode='D1' resultDetailDescription='Campo'><resultDetailValue>V1</resultDetailValue></resultDetail><resultDetail resultDetailCode='D2'><resultDetailValue>V2</resultDetailValue></resultDetail></resultWarning></resultOK>", false)]
-        [InlineData("wrong", "<resultWrong><resultError resultCode='W1' resultDescription='Aviso'><resultDetail resultDetailCode='D1' resultDetailDescription='Campo'><resultDetailValue>V1</resultDetailValue></resultDetail><resultDetail resultDetailCode='D2'><resultDetailValue>V2</resultDetailValue></resultDetail></resultError><resultWarning resultCode='W2'/></resultWrong>", true)]
-        public void EscribeCadaResultadoYLoRelee(string str_tipo, string str_esperado, bool bol_releible)
+        [InlineData("ok", "<resultOK resultCode='0' resultDescription='Correcto'/>")]
+        [InlineData("warnings", "<resultOK resultCode='0' resultDescription='Correcto'><resultWarning resultCode='W1' resultDescription='Aviso'><resultDetail resultDetailCode='D1' resultDetailDescription='Campo'><resultDetailValue>V1</resultDetailValue></resultDetail><resultDetail resultDetailCode='D2'><resultDetailValue>V2</resultDetailValue></resultDetail></resultWarning></resultOK>")]
+        [InlineData("wrong", "<resultWrong><resultError resultCode='W1' resultDescription='Aviso'><resultDetail resultDetailCode='D1' resultDetailDescription='Campo'><resultDetailValue>V1</resultDetailValue></resultDetail><resultDetail resultDetailCode='D2'><resultDetailValue>V2</resultDetailValue></resultDetail></resultError><resultWarning resultCode='W2'><resultDetail resultDetailCode='D3'/></resultWarning></resultWrong>")]
+        [InlineData("wrongWarnings", "<resultWrong><resultWarning resultCode='W2'><resultDetail resultDetailCode='D3'/></resultWarning></resultWrong>")]
+        public void EscribeCadaResultadoYLoRelee(string str_tipo, string str_esperado)
         {
             XmlDocument obj_doc = new XmlDocument();
             string str_xml = Resultado(str_tipo).Serializar(obj_doc).OuterXml;
@@ -230,8 +246,8 @@ namespace Tests
 
             var obj_leido = new Result.result();
             obj_leido.CargarXml(Doc("<result>" + str_xml + "</result>").DocumentElement);
-            // Warnings go under resultOK (a rule of the wire format), where result.CargarXml does not look.
-            Assert.Equal(bol_releible, str_xml == obj_leido.Serializar(new XmlDocument()).OuterXml);
+            // Warnings go under resultOK (a rule of the wire format), and are read from there.
+            Assert.Equal(str_xml, obj_leido.Serializar(new XmlDocument()).OuterXml);
         }
 
         [Theory]
@@ -312,6 +328,56 @@ namespace Tests
             string str_nombre = "query" + (str_tipo == "NT" ? "WasteNT" : "WasteDCS");
             Assert.Equal("<" + str_nombre + "Response><result>" + obj_ok.OuterXml + "</result><outcoming" + str_nombre.Substring(5) + ">" + obj_documento.InnerXml + "</outcoming" + str_nombre.Substring(5) + "></" + str_nombre + "Response>", str_xml);
             Assert.Equal(str_xml, str_releido);
+        }
+
+        /// <summary>
+        /// A sparse document (the sample NT of examples/, a DCS without transporters), read as the stand-in reads it:
+        /// each response carrying it is written and reads back with its values, writing again the same.
+        /// </summary>
+        [Theory]
+        [InlineData("sendWasteNT")]
+        [InlineData("queryWasteNT")]
+        [InlineData("sendWasteDCS")]
+        [InlineData("queryWasteDCS")]
+        public void LaRespuestaConUnDocumentoEscasoSeRelee(string str_tipo)
+        {
+            var obj_nt = new OutcomingWasteNTE3S.outcomingWasteNTE3S();
+            var obj_dcs = new OutcomingWasteDCSE3S.outcomingWasteDCSE3S();
+            if (str_tipo.EndsWith("NT"))
+            {
+                XmlDocument obj_peticion = new XmlDocument();
+                obj_peticion.Load(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data", "sendWasteNT.xml"));
+                obj_nt.wasteNT.CargarXml(obj_peticion.DocumentElement.FirstChild);
+            }
+            else
+            {
+                obj_dcs.wasteDCS.CargarXml(Doc(PeticionDCSEscasa).DocumentElement.FirstChild);
+            }
+            XmlNode obj_ok = Resultado("ok").Serializar(new XmlDocument());
+            string str_xml = null, str_releido = null;
+            switch (str_tipo)
+            {
+                case "sendWasteNT":
+                    str_xml = new SendWasteNTResponseXML.sendWasteNTResponseXML { result = Resultado("ok"), outcomingWasteNT = obj_nt }.Serializar(new XmlDocument()).OuterXml;
+                    var a = new SendWasteNTResponseXML.sendWasteNTResponseXML(); a.CargarXml(Doc(str_xml)); obj_nt = a.outcomingWasteNT; str_releido = a.Serializar(new XmlDocument()).OuterXml; break;
+                case "queryWasteNT":
+                    str_xml = new QueryWasteNTResponseXML.queryWasteNTResponseXML { outcomingWasteNT = obj_nt }.Serializar(new XmlDocument(), obj_ok).OuterXml;
+                    var b = new QueryWasteNTResponseXML.queryWasteNTResponseXML(); b.CargarXml(Doc(str_xml)); obj_nt = b.outcomingWasteNT; str_releido = b.Serializar(new XmlDocument(), obj_ok).OuterXml; break;
+                case "sendWasteDCS":
+                    str_xml = new SendWasteDCSResponseXML.sendWasteDCSResponseXML { result = Resultado("ok"), outcomingWasteDCS = obj_dcs }.Serializar(new XmlDocument()).OuterXml;
+                    var c = new SendWasteDCSResponseXML.sendWasteDCSResponseXML(); c.CargarXml(Doc(str_xml)); obj_dcs = c.outcomingWasteDCS; str_releido = c.Serializar(new XmlDocument()).OuterXml; break;
+                case "queryWasteDCS":
+                    str_xml = new QueryWasteDCSResponseXML.queryWasteDCSResponseXML { result = Resultado("ok"), outcomingWasteDCS = obj_dcs }.Serializar(new XmlDocument()).OuterXml;
+                    var d = new QueryWasteDCSResponseXML.queryWasteDCSResponseXML(); d.CargarXml(Doc(str_xml)); obj_dcs = d.outcomingWasteDCS; str_releido = d.Serializar(new XmlDocument()).OuterXml; break;
+            }
+            Assert.Equal(str_xml, str_releido);
+            WasteNT.wasteNT n = obj_nt.wasteNT;
+            WasteDCS.wasteDCS t = obj_dcs.wasteDCS;
+            Assert.Equal(str_tipo.EndsWith("NT") ? "NT2024000001|B12345678|28079|150101|1200|A11111111|R3" : "D9|R9|B12345678|O9|150102|4|2024-01-07",
+                str_tipo.EndsWith("NT") ? Ver(n.NTCode, n.NTProducerData.entityId.nationalId, n.NTProducerData.entityCenter.centerAddress.spanishAddress.municipality.municipalityCode,
+                    n.NTResidueIdentification.LERCode, n.NTResidueQuantity, n.NTFinalAdresseeData[0].NTAdresseeData.entityId.nationalId, n.NTFinalAdresseeData[0].Operation)
+                : Ver(t.DCSCode, t.DCSRepresentationData.representativeEntity.nationalId, t.DCSProducerData.entityId.nationalId, t.DCSProducerData.operatorCentre.entityId.nationalId,
+                    t.DCSAdresseeResidueIdentification.LERCode, t.DCSRealQuantity, t.DCSDeliveryDate));
         }
         #endregion
 
