@@ -81,8 +81,8 @@ namespace ResultDetail {
         }
         /// <summary>
         /// Writes the code and description as attributes onto the element passed in.
-        /// resultDetailCode is always set, even when null. The description is set only when it is
-        /// not null.
+        /// resultDetailCode is always set, even when null. The description and the value element
+        /// are written only when they are not null.
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, System.Xml.XmlNode elemento)
         {
@@ -99,9 +99,12 @@ namespace ResultDetail {
                 elemento.Attributes.SetNamedItem(XMlAtributo);   
             }
 
-            System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
-            XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
-            elemento.AppendChild(XMlValor);
+            if (this.resultDetailValue != null)
+            {
+                System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
+                XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
+                elemento.AppendChild(XMlValor);
+            }
 
             return elemento;
         }
@@ -292,14 +295,14 @@ namespace ResultWrong {
         {
             System.Xml.XmlNode XMlPadre = doc.CreateElement("resultWrong");
             
-            // This loop reads _resultError without a null check, while the warnings below are
-            // guarded.
-            foreach (ResultCodification.resultCodification obj in this._resultError)
+            if (this.resultError != null)
             {
-                System.Xml.XmlNode XMlTemp = null;
-                XMlTemp = doc.CreateElement("resultError");
-                XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
-           
+                foreach (ResultCodification.resultCodification obj in this._resultError)
+                {
+                    System.Xml.XmlNode XMlTemp = null;
+                    XMlTemp = doc.CreateElement("resultError");
+                    XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
+                }
             }
 
             if (this.resultWarning != null)
@@ -643,8 +646,7 @@ namespace Representation {
         }
 
         /// <summary>
-        /// Both entities must be set before calling this, because they are dereferenced without
-        /// checks. representedCenter is always emitted, even when null. The element is named
+        /// Each entity and representedCenter is written only when set. The element is named
         /// nombre: NTRepresentationData unless the caller names another (DCSRepresentationData).
         /// </summary>
         public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, string nombre = "NTRepresentationData")
@@ -653,17 +655,26 @@ namespace Representation {
             System.Xml.XmlNode XMlNodo = null;
             System.Xml.XmlNode XMlHijo = null;
 
-            System.Xml.XmlNode XMlTemporal = doc.CreateElement("representativeEntity");
-            XMlPadre.AppendChild(representativeEntity.Serializar(doc, XMlTemporal));
+            if (this.representativeEntity != null)
+            {
+                System.Xml.XmlNode XMlTemporal = doc.CreateElement("representativeEntity");
+                XMlPadre.AppendChild(representativeEntity.Serializar(doc, XMlTemporal));
+            }
 
-            System.Xml.XmlNode XMlTemporal1 = doc.CreateElement("representedEntity");
-            XMlPadre.AppendChild(representedEntity.Serializar(doc, XMlTemporal1));
+            if (this.representedEntity != null)
+            {
+                System.Xml.XmlNode XMlTemporal1 = doc.CreateElement("representedEntity");
+                XMlPadre.AppendChild(representedEntity.Serializar(doc, XMlTemporal1));
+            }
 
-            XMlNodo = doc.CreateElement("representedCenter");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _representedCenter;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.representedCenter != null)
+            {
+                XMlNodo = doc.CreateElement("representedCenter");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _representedCenter;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             return XMlPadre;
         }
@@ -1382,11 +1393,14 @@ namespace SpanishAddress {
 
             XMlPadre.AppendChild(XMlRama);
 
-            XMlNodo = doc.CreateElement("address");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _address;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.address != null)
+            {
+                XMlNodo = doc.CreateElement("address");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _address;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             if (this.industrialEstate != null)
             {
@@ -1397,11 +1411,14 @@ namespace SpanishAddress {
                 XMlPadre.AppendChild(XMlNodo);
             }
 
-            XMlNodo = doc.CreateElement("CP");
-            XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
-            XMlHijo.Value = _CP;
-            XMlNodo.AppendChild(XMlHijo);
-            XMlPadre.AppendChild(XMlNodo);
+            if (this.CP != null)
+            {
+                XMlNodo = doc.CreateElement("CP");
+                XMlHijo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
+                XMlHijo.Value = _CP;
+                XMlNodo.AppendChild(XMlHijo);
+                XMlPadre.AppendChild(XMlNodo);
+            }
 
             // The whole postOffice block depends only on postOfficeNumber. Once it is written,
             // postOfficeCP and postOfficeMunicipality are always emitted inside it, whatever their
