@@ -534,9 +534,14 @@ namespace DAL
                     c_objetos.Add(c_objeto);
                 }
             }
-            catch (NHibernate.ADOException p_ADOEx) when (p_ADOEx.InnerException is Oracle.DataAccess.Client.OracleException)
+            catch (NHibernate.ADOException p_ADOEx)
             {
-                throw new DALErrorEjecutarComandoEx(p_ADOEx.InnerException);
+                // As in LeerDataSet, a database error is a command error.
+                if (p_ADOEx.InnerException.GetType() == typeof(Oracle.DataAccess.Client.OracleException))
+                {
+                    throw new DALErrorEjecutarComandoEx(p_ADOEx.InnerException);
+                }
+                throw new DALErrorSistemaEx(p_ADOEx);
             }
             catch (Exception p_E)
             {
