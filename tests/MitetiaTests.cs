@@ -90,6 +90,21 @@ namespace Tests
             Assert.Equal("B12345678", obj_Otra.obj_header.obj_sender.obj_NIF.str_Valor);
         }
 
+        /// <summary>Seconds set in code keep their decimals when saved, and load back the same.</summary>
+        [Fact]
+        public void SaveXML_GuardaLosSegundosConSusDecimales()
+        {
+            var obj_Angulo = new mitetia.common.sexagesimalType { obj_seconds = new mitetia.common.sexagesimalType.seconds_inner { dbl_Valor = 58.25m } };
+            var obj_Xml = new XmlDocument();
+            XmlNode obj_Nodo = obj_Xml.AppendChild(obj_Xml.CreateElement("sexagesimalLatitude"));
+            obj_Angulo.SaveXML(obj_Nodo);
+            Assert.Equal("<seconds>00000058.25</seconds>", obj_Nodo.InnerXml);
+
+            var obj_Leido = new mitetia.common.sexagesimalType();
+            obj_Leido.LoadXML(obj_Nodo);
+            Assert.Equal(58.25m, obj_Leido.obj_seconds.dbl_Valor);
+        }
+
         /// <summary>
         /// What the library does not know stops the load: the document wraps the library's error.
         /// </summary>

@@ -674,9 +674,13 @@ namespace mitetia
             public minutes_inner obj_minutes { get { return _obj_minutes; } set { _obj_minutes = value; } }
             public class seconds_inner : mitetia.BaseTypes.mitetiaDecimal
             {
+                /// <summary>
+                /// Seconds are padded to eight integer digits and keep their decimals, with a point
+                /// as the loader reads them: 58.25 becomes "00000058.25".
+                /// </summary>
                 public override String exportar()
                 {
-                    return String.Format("{0:00000000}", _obj_valor);
+                    return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:00000000.########}", _obj_valor);
                 }
             }
 
