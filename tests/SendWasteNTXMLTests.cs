@@ -250,6 +250,17 @@ namespace Tests
             Assert.Equal(str_xml, obj_leido.Serializar(new XmlDocument()).OuterXml);
         }
 
+        /// <summary>A result read with warnings beside resultWrong, or with resultOK and resultWrong, is written whole.</summary>
+        [Theory]
+        [InlineData("<resultWarning resultCode='W1'/><resultWrong><resultError resultCode='E1'/></resultWrong>")]
+        [InlineData("<resultOK resultCode='0'><resultWarning resultCode='W1'/></resultOK><resultWrong><resultError resultCode='E1'/></resultWrong>")]
+        public void ElResultadoConVariasPartesSeEscribeEntero(string str_xml)
+        {
+            var obj_resultado = new Result.result();
+            obj_resultado.CargarXml(Doc("<result>" + str_xml + "</result>").DocumentElement);
+            Assert.Equal(Xml(str_xml), obj_resultado.Serializar(new XmlDocument()).OuterXml);
+        }
+
         [Theory]
         [InlineData("sendWasteNT", "<sendWasteNTResponse><result>{0}</result></sendWasteNTResponse>")]
         [InlineData("sendWasteNT+result", "<sendWasteNTResponse><result>{0}</result><outcomingWasteNT /></sendWasteNTResponse>")]
@@ -378,6 +389,43 @@ namespace Tests
                     n.NTResidueIdentification.LERCode, n.NTResidueQuantity, n.NTFinalAdresseeData[0].NTAdresseeData.entityId.nationalId, n.NTFinalAdresseeData[0].Operation)
                 : Ver(t.DCSCode, t.DCSRepresentationData.representativeEntity.nationalId, t.DCSProducerData.entityId.nationalId, t.DCSProducerData.operatorCentre.entityId.nationalId,
                     t.DCSAdresseeResidueIdentification.LERCode, t.DCSRealQuantity, t.DCSDeliveryDate));
+        }
+
+        /// <summary>
+        /// Empty elements (a NIF, economic activity, authorization code, NT quantity, DCS NT, weight and acceptance data)
+        /// read as unset, in the requests and in the responses' documents, and a document written with them unset reads back.
+        /// </summary>
+        [Theory]
+        [InlineData("sendWasteNT")]
+        [InlineData("sendWasteDCS")]
+        [InlineData("outcomingWasteNT")]
+        [InlineData("outcomingWasteDCS")]
+        public void LosElementosVaciosSeLeenSinValor(string str_tipo)
+        {
+            string str_xml = str_tipo == "sendWasteNT" ? PeticionNT : str_tipo == "sendWasteDCS" ? PeticionDCS : "<r>" + (str_tipo == "outcomingWasteNT" ? DocumentoNT : DocumentoDCS) + "</r>";
+            foreach (string str_lleno in new[] { "<nationalNIF>11111111H</nationalNIF>", "<centerEconomicActivity>3821</centerEconomicActivity>", "<authorizationCode>AC1</authorizationCode>",
+                "<NTResidueQuantity>10</NTResidueQuantity>", "<DCSNT>NT1</DCSNT>", "<DCSClearWeight>5</DCSClearWeight>", "<DCSRealQuantity>4</DCSRealQuantity>",
+                "<DCSAcceptance>S</DCSAcceptance>", "<DCSAcceptanceDate>2024-01-05</DCSAcceptanceDate>", "<DCSDeliveryDate>2024-01-07</DCSDeliveryDate>" })
+            {
+                str_xml = str_xml.Replace(str_lleno, str_lleno.Substring(0, str_lleno.IndexOf('>')) + "/>");
+            }
+            string str_leido = null;
+            switch (str_tipo)
+            {
+                case "sendWasteNT": var a = new SendWasteNTXML.sendWasteNTXML(); a.CargarXml(Doc(str_xml)); str_leido = Ver(a.wasteNT.NTCode, a.wasteNT.NTResidueQuantity); break;
+                case "sendWasteDCS": var b = new SendWasteDCSXML.sendWasteDCSXML(); b.CargarXml(Doc(str_xml)); str_leido = Ver(b.wasteDCS.DCSCode, b.wasteDCS.DCSNT, b.wasteDCS.DCSClearWeight, b.wasteDCS.DCSRealQuantity, b.wasteDCS.DCSAcceptance, b.wasteDCS.DCSAcceptanceDate, b.wasteDCS.DCSDeliveryDate); break;
+                case "outcomingWasteNT":
+                    var c = new OutcomingWasteNTE3S.outcomingWasteNTE3S(); c.CargarXml(Doc(str_xml).DocumentElement);
+                    var c2 = new OutcomingWasteNTE3S.outcomingWasteNTE3S(); c2.CargarXml(Doc("<r>" + c.Serializar(new XmlDocument()).OuterXml + "</r>").DocumentElement);
+                    var p = c2.wasteNT.NTProducerData.entityCenter;
+                    str_leido = Ver(c2.wasteNT.NTCode, c2.wasteNT.NTResidueQuantity, p.centerEconomicActivity, p.authorizationCode, p.centerResponsiblePerson.personNIF.nationalNIF); break;
+                case "outcomingWasteDCS":
+                    var d = new OutcomingWasteDCSE3S.outcomingWasteDCSE3S(); d.CargarXml(Doc(str_xml).DocumentElement);
+                    var d2 = new OutcomingWasteDCSE3S.outcomingWasteDCSE3S(); d2.CargarXml(Doc("<r>" + d.Serializar(new XmlDocument()).OuterXml + "</r>").DocumentElement);
+                    var w = d2.wasteDCS;
+                    str_leido = Ver(w.DCSCode, w.DCSNT, w.DCSClearWeight, w.DCSRealQuantity, w.DCSAcceptance, w.DCSAcceptanceDate, w.DCSDeliveryDate, w.DCSProducerData.entityCenter.centerEconomicActivity); break;
+            }
+            Assert.Equal(str_tipo.EndsWith("NT") ? "NT1" : "D1", str_leido.TrimEnd('|'));
         }
         #endregion
 

@@ -29,11 +29,17 @@ namespace PersonID
                 {
 
                     case "nationalnif":
-                        // An empty NIF element throws here because ChildNodes[0] is null.
-                        _nationalNIF = xNodes.ChildNodes[0].Value;
+                        // An empty NIF element has no text child and leaves the value unchanged.
+                        if (xNodes.ChildNodes[0] != null)
+                        {
+                            _nationalNIF = xNodes.ChildNodes[0].Value;
+                        }
                         break;
                     case "foreignernif":
-                        _foreignerNIF = xNodes.ChildNodes[0].Value;
+                        if (xNodes.ChildNodes[0] != null)
+                        {
+                            _foreignerNIF = xNodes.ChildNodes[0].Value;
+                        }
                         break;
                 }
             }

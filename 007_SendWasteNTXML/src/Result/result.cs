@@ -67,8 +67,9 @@ namespace Result
         }
 
         /// <summary>
-        /// Returns a single node, the last one assigned to dcs. When resultWrong is set, its
-        /// element replaces the resultOK element as the return value.
+        /// Returns the resultOK element (with the warnings under it) or the resultWrong element.
+        /// Warnings without resultOK, or resultWrong beside other parts, are returned as
+        /// siblings in a fragment, where CargarXml reads them back.
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
@@ -80,10 +81,13 @@ namespace Result
                 dcs = _resultOk.Serializar(doc);
             }
 
-            // Warnings are appended under the resultOK element, so resultOk must be non-null
-            // whenever warnings exist, or dcs is null and AppendChild throws.
+            // Warnings are appended under the resultOK element; without one, into a fragment.
             if (resultWarning != null)
             {
+                if (dcs == null)
+                {
+                    dcs = doc.CreateDocumentFragment();
+                }
                 dcsElementos = null;
                 foreach (resultCodification ResultCodif in _resultWarning)
                 {
@@ -94,7 +98,16 @@ namespace Result
 
             if (resultWrong != null)
             {
-                dcs = _resultWrong.Serializar(doc);
+                dcsElementos = _resultWrong.Serializar(doc);
+                if (dcs != null)
+                {
+                    // resultWrong goes after the parts already written instead of replacing them.
+                    XmlNode dcsFragmento = doc.CreateDocumentFragment();
+                    dcsFragmento.AppendChild(dcs);
+                    dcsFragmento.AppendChild(dcsElementos);
+                    dcsElementos = dcsFragmento;
+                }
+                dcs = dcsElementos;
             }
             return dcs;
         }

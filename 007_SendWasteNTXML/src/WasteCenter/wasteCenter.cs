@@ -93,9 +93,11 @@ namespace WasteCenter
                         centerID.CargarXml(xNodes);
                         break;
                     case "centereconomicactivity":
-                        // This assumes a text child. An empty element makes ChildNodes[0] null,
-                        // and reading Value then throws.
-                        _centerEconomicActivity = xNodes.ChildNodes[0].Value;
+                        // An empty element has no text child and leaves the value unchanged.
+                        if (xNodes.ChildNodes[0] != null)
+                        {
+                            _centerEconomicActivity = xNodes.ChildNodes[0].Value;
+                        }
                         break;
                     case "centeraddress":
                         centerAddress = new address();
@@ -131,7 +133,10 @@ namespace WasteCenter
                                     authorizationId.CargarXml(xNode2);
                                     break;
                                 case "authorizationcode":
-                                    _authorizationCode = xNode2.ChildNodes[0].Value;
+                                    if (xNode2.ChildNodes[0] != null)
+                                    {
+                                        _authorizationCode = xNode2.ChildNodes[0].Value;
+                                    }
                                     break;
                             }
                         }

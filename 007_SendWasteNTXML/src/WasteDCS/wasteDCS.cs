@@ -319,14 +319,18 @@ namespace WasteDCS
                                                     _DCSDA = NodoDCSOtros.ChildNodes[0].Value;
                                                 }
                                                 break;
-                                            // DCSNT and DCSClearWeight must carry text. On an
-                                            // empty element, ChildNodes[0] is null and reading
-                                            // Value throws.
+                                            // DCSNT and DCSClearWeight take the same check.
                                             case "dcsnt":                                                
-                                                _DCSNT = NodoDCSOtros.ChildNodes[0].Value;
+                                                if (NodoDCSOtros.ChildNodes[0] != null)
+                                                {
+                                                    _DCSNT = NodoDCSOtros.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "dcsclearweight":                                                
-                                                _DCSClearWeight = NodoDCSOtros.ChildNodes[0].Value;
+                                                if (NodoDCSOtros.ChildNodes[0] != null)
+                                                {
+                                                    _DCSClearWeight = NodoDCSOtros.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "dcssendingorder":                                                
                                                 if (NodoDCSOtros.ChildNodes[0] != null)
@@ -385,18 +389,25 @@ namespace WasteDCS
                                                 entidadEffectblock.CargarXml(DCSAcceptance);
                                                 _DCSEffects.Add(entidadEffectblock);
                                                 break;
-                                            // DCSRealQuantity, DCSAcceptance, DCSAcceptanceDate
-                                            // and DCSDeliveryDate must carry text. An empty
-                                            // element throws here. DCSRefusedAction and its date
-                                            // may be empty.
+                                            // An empty element leaves its value unset, for
+                                            // these fields as for DCSRefusedAction and its date.
                                             case "dcsrealquantity":
-                                                _DCSRealQuantity = DCSAcceptance.ChildNodes[0].Value;
+                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                {
+                                                    _DCSRealQuantity = DCSAcceptance.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "dcsacceptance":
-                                                _DCSAcceptance = DCSAcceptance.ChildNodes[0].Value;
+                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                {
+                                                    _DCSAcceptance = DCSAcceptance.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "dcsacceptancedate":
-                                                _DCSAcceptanceDate = DCSAcceptance.ChildNodes[0].Value;
+                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                {
+                                                    _DCSAcceptanceDate = DCSAcceptance.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "dcsrefusedaction":
                                                 if (DCSAcceptance.ChildNodes[0] != null)
@@ -411,7 +422,10 @@ namespace WasteDCS
                                                 }
                                                 break;
                                             case "dcsdeliverydate":
-                                                _DCSDeliveryDate = DCSAcceptance.ChildNodes[0].Value;
+                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                {
+                                                    _DCSDeliveryDate = DCSAcceptance.ChildNodes[0].Value;
+                                                }
                                                 break;
                                         }
                                     }

@@ -501,13 +501,18 @@ namespace WasteDCSE3S
                                             }
                                             break;
                                         case "dcsnt":
-                                            // This element and DCSClearWeight are read without the
-                                            // null guard used for DA, so an empty element here
-                                            // throws a NullReferenceException.
-                                            this._DCSNT = residue_data.ChildNodes[0].Value;
+                                            // This element and DCSClearWeight take the null guard
+                                            // used for DA: an empty element leaves the value unset.
+                                            if (residue_data.ChildNodes[0] != null)
+                                            {
+                                                this._DCSNT = residue_data.ChildNodes[0].Value;
+                                            }
                                             break;
                                         case "dcsclearweight":
-                                            this._DCSClearWeight = residue_data.ChildNodes[0].Value;
+                                            if (residue_data.ChildNodes[0] != null)
+                                            {
+                                                this._DCSClearWeight = residue_data.ChildNodes[0].Value;
+                                            }
                                             break;
                                         case "dcssendingorder":
                                             if (residue_data.ChildNodes[0] != null)
@@ -557,20 +562,31 @@ namespace WasteDCSE3S
                                             this._DCSEffects.Add(_effectBlock);
                                             break;
                                         case "dcsrealquantity":
-                                            // The acceptance fields assume a non-empty element. An
-                                            // empty DCSRealQuantity, DCSAcceptance,
+                                            // An empty DCSRealQuantity, DCSAcceptance,
                                             // DCSAcceptanceDate or DCSDeliveryDate has no first
-                                            // child and throws.
-                                            this._DCSRealQuantity = effBlock.ChildNodes[0].Value;
+                                            // child and leaves the value unset.
+                                            if (effBlock.ChildNodes[0] != null)
+                                            {
+                                                this._DCSRealQuantity = effBlock.ChildNodes[0].Value;
+                                            }
                                             break;
                                         case "dcsacceptance":
-                                            this._DCSAcceptance = effBlock.ChildNodes[0].Value;
+                                            if (effBlock.ChildNodes[0] != null)
+                                            {
+                                                this._DCSAcceptance = effBlock.ChildNodes[0].Value;
+                                            }
                                             break;
                                         case "dcsacceptancedate":
-                                            this._DCSAcceptanceDate = effBlock.ChildNodes[0].Value;
+                                            if (effBlock.ChildNodes[0] != null)
+                                            {
+                                                this._DCSAcceptanceDate = effBlock.ChildNodes[0].Value;
+                                            }
                                             break;
                                         case "dcsdeliverydate":
-                                            this._DCSDeliveryDate = effBlock.ChildNodes[0].Value;
+                                            if (effBlock.ChildNodes[0] != null)
+                                            {
+                                                this._DCSDeliveryDate = effBlock.ChildNodes[0].Value;
+                                            }
                                             break;
                                     }
                                 }

@@ -371,8 +371,12 @@ namespace WasteNT {
                                                 break;
                                             case "ntresiduequantity":
 
-                                                this._NTResidueQuantity = obj_nodo_datosresidues.ChildNodes[0].Value;
+                                                // Same guard as NTDA: Serializar writes an empty
+                                                // element for a null quantity.
+                                                if (obj_nodo_datosresidues.ChildNodes[0] != null) {
 
+                                                    this._NTResidueQuantity = obj_nodo_datosresidues.ChildNodes[0].Value;
+                                                }
                                                 break;
                                             case "ntresiduevolume":
 

@@ -194,9 +194,11 @@ namespace WasteNTE3S
                                         switch (nodo2.Name.ToLower())
                                         {
                                             case "ntresiduequantity":
-                                                // The quantity element must hold text, or
-                                                // ChildNodes[0] is null and this throws.
-                                                _NTResidueQuantity = nodo2.ChildNodes[0].Value;
+                                                // An empty quantity element leaves the value unchanged.
+                                                if (nodo2.ChildNodes[0] != null)
+                                                {
+                                                    _NTResidueQuantity = nodo2.ChildNodes[0].Value;
+                                                }
                                                 break;
                                         }
                                     }
