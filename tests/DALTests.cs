@@ -111,6 +111,10 @@ namespace Tests
             IDAL obj_dal = DALFactory.ObtenerDAL();
             obj_dal.Insertar(Recibo(9006));
             DataSet obj_ds = obj_dal.LeerDataSet("SELECT RECORDCODE, WASTE_ID FROM RES_AD30_RECIBO WHERE ID = 9006");
+            // The read ends the transaction it began: another DAL locks the table at once.
+            IDAL obj_otro = DALFactory.ObtenerDAL();
+            obj_otro.EjecutarComando("LOCK TABLE RES_AD30_RECIBO IN ACCESS EXCLUSIVE MODE NOWAIT");
+            obj_otro.CerrarSesion();
             obj_dal.CerrarSesion();
             Assert.Equal(new object[] { "RC-9006", 77 }, obj_ds.Tables[0].Rows[0].ItemArray);
         }

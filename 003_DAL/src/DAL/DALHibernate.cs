@@ -586,12 +586,19 @@ namespace DAL
                 // execution.
                 aObjTrazador.logInfo(pStrComando, null);
                 dataAdapter.Fill(dt);
+                dataAdapter.Dispose();
+                c_comando.Dispose();
+                // Commits only a transaction this method opened.
+                if (aBolEnTransaccion == false)
+                {
+                    c_itransaccion.Commit();
+                }
             }
             catch (Oracle.DataAccess.Client.OracleException e)
             {
                 // Only a transaction opened by this method is rolled back; a caller's transaction
-                // is left to the caller.
-                if (aBolEnTransaccion == false)
+                // is left to the caller, and none was opened when BeginTransaction failed.
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }
@@ -599,7 +606,7 @@ namespace DAL
             }
             catch (Exception p_E)
             {
-                if (aBolEnTransaccion == false)
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }
@@ -649,6 +656,8 @@ namespace DAL
 
                 aObjTrazador.logInfo(pStrComando, null);
                 dataAdapter.Fill(dt);
+                dataAdapter.Dispose();
+                c_comando.Dispose();
                 // Commits only a transaction this method opened.
                 if (aBolEnTransaccion == false)
                 {
@@ -657,7 +666,7 @@ namespace DAL
             }
             catch (Oracle.DataAccess.Client.OracleException e)
             {
-                if (aBolEnTransaccion == false)
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }
@@ -665,7 +674,7 @@ namespace DAL
             }
             catch (Exception p_E)
             {
-                if (aBolEnTransaccion == false)
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }
@@ -706,6 +715,7 @@ namespace DAL
                 c_itransaccion.Enlist(c_comando);
                 // The affected row count in result is not used or returned.
                 result = c_comando.ExecuteNonQuery();
+                c_comando.Dispose();
                 // Flushing after the raw command pushes pending NHibernate changes through the
                 // same transaction before commit.
                 aObjSesion.Flush();
@@ -717,7 +727,7 @@ namespace DAL
             }
             catch (Oracle.DataAccess.Client.OracleException e)
             {
-                if (aBolEnTransaccion == false)
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }
@@ -725,7 +735,7 @@ namespace DAL
             }
             catch (Exception p_E)
             {
-                if (aBolEnTransaccion == false)
+                if (aBolEnTransaccion == false && c_itransaccion != null)
                 {
                     c_itransaccion.Rollback();
                 }

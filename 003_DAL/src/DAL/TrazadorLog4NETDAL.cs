@@ -10,8 +10,9 @@ namespace DAL
     {
         //A category is associated to every logger
         private string str_Categoria = String.Empty;
-        //Used to identify every subtraza with an identificator
-        private static string str_Ident = String.Empty;
+        //Used to identify every subtraza with an identificator; each thread indents its own traces
+        [ThreadStatic]
+        private static string str_Ident;
 
         #region ITrazador Members
 
@@ -44,7 +45,7 @@ namespace DAL
             if (c_Log.IsDebugEnabled)
             {
                 // Guard keeps an unmatched trazaS from cutting below zero length.
-                if (str_Ident.Length > 0)
+                if (!String.IsNullOrEmpty(str_Ident))
                 {
                     // Removes the two characters added by trazaE before logging, so the exit line
                     // aligns with its entry.
