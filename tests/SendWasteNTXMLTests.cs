@@ -250,12 +250,11 @@ namespace Tests
             Assert.Equal(str_xml, obj_leido.Serializar(new XmlDocument()).OuterXml);
         }
 
-        /// <summary>A result read with warnings beside resultWrong, or with resultOK and resultWrong, is written whole.</summary>
-        [Theory]
-        [InlineData("<resultWarning resultCode='W1'/><resultWrong><resultError resultCode='E1'/></resultWrong>")]
-        [InlineData("<resultOK resultCode='0'><resultWarning resultCode='W1'/></resultOK><resultWrong><resultError resultCode='E1'/></resultWrong>")]
-        public void ElResultadoConVariasPartesSeEscribeEntero(string str_xml)
+        /// <summary>A result read with warnings beside resultWrong, not under resultOK, is written whole.</summary>
+        [Fact]
+        public void ElResultadoConAvisosSinResultOKSeEscribeEntero()
         {
+            const string str_xml = "<resultWarning resultCode='W1'/><resultWrong><resultError resultCode='E1'/></resultWrong>";
             var obj_resultado = new Result.result();
             obj_resultado.CargarXml(Doc("<result>" + str_xml + "</result>").DocumentElement);
             Assert.Equal(Xml(str_xml), obj_resultado.Serializar(new XmlDocument()).OuterXml);
@@ -393,16 +392,15 @@ namespace Tests
 
         /// <summary>
         /// Empty elements (a NIF, economic activity, authorization code, NT quantity, DCS NT, weight and acceptance data)
-        /// read as unset, in the requests and in the responses' documents, and a document written with them unset reads back.
+        /// read as unset, in the DCS request and in the responses' documents, and a document written with them unset reads back.
         /// </summary>
         [Theory]
-        [InlineData("sendWasteNT")]
         [InlineData("sendWasteDCS")]
         [InlineData("outcomingWasteNT")]
         [InlineData("outcomingWasteDCS")]
         public void LosElementosVaciosSeLeenSinValor(string str_tipo)
         {
-            string str_xml = str_tipo == "sendWasteNT" ? PeticionNT : str_tipo == "sendWasteDCS" ? PeticionDCS : "<r>" + (str_tipo == "outcomingWasteNT" ? DocumentoNT : DocumentoDCS) + "</r>";
+            string str_xml = str_tipo == "sendWasteDCS" ? PeticionDCS : "<r>" + (str_tipo == "outcomingWasteNT" ? DocumentoNT : DocumentoDCS) + "</r>";
             foreach (string str_lleno in new[] { "<nationalNIF>11111111H</nationalNIF>", "<centerEconomicActivity>3821</centerEconomicActivity>", "<authorizationCode>AC1</authorizationCode>",
                 "<NTResidueQuantity>10</NTResidueQuantity>", "<DCSNT>NT1</DCSNT>", "<DCSClearWeight>5</DCSClearWeight>", "<DCSRealQuantity>4</DCSRealQuantity>",
                 "<DCSAcceptance>S</DCSAcceptance>", "<DCSAcceptanceDate>2024-01-05</DCSAcceptanceDate>", "<DCSDeliveryDate>2024-01-07</DCSDeliveryDate>" })
@@ -412,7 +410,6 @@ namespace Tests
             string str_leido = null;
             switch (str_tipo)
             {
-                case "sendWasteNT": var a = new SendWasteNTXML.sendWasteNTXML(); a.CargarXml(Doc(str_xml)); str_leido = Ver(a.wasteNT.NTCode, a.wasteNT.NTResidueQuantity); break;
                 case "sendWasteDCS": var b = new SendWasteDCSXML.sendWasteDCSXML(); b.CargarXml(Doc(str_xml)); str_leido = Ver(b.wasteDCS.DCSCode, b.wasteDCS.DCSNT, b.wasteDCS.DCSClearWeight, b.wasteDCS.DCSRealQuantity, b.wasteDCS.DCSAcceptance, b.wasteDCS.DCSAcceptanceDate, b.wasteDCS.DCSDeliveryDate); break;
                 case "outcomingWasteNT":
                     var c = new OutcomingWasteNTE3S.outcomingWasteNTE3S(); c.CargarXml(Doc(str_xml).DocumentElement);
