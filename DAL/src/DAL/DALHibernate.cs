@@ -223,7 +223,6 @@ namespace DAL
                 }
                 else if (c_error.GetType() == typeof(Oracle.DataAccess.Types.OracleTypeException))
                 {
-                    Oracle.DataAccess.Types.OracleTypeException p_ex = (Oracle.DataAccess.Types.OracleTypeException)c_error;
                     throw new DALErrorSistemaEx(p_ADOEx);
                 }
                 throw new DALErrorSistemaEx(p_ADOEx);
@@ -295,7 +294,6 @@ namespace DAL
                 }
                 else if (c_error.GetType() == typeof(Oracle.DataAccess.Types.OracleTypeException))
                 {
-                    Oracle.DataAccess.Types.OracleTypeException p_ex = (Oracle.DataAccess.Types.OracleTypeException)c_error;
                     throw new DALErrorSistemaEx(p_ADOEx);
                 }
                 throw new DALErrorSistemaEx(p_ADOEx);
@@ -365,7 +363,6 @@ namespace DAL
                 }
                 else if (c_error.GetType() == typeof(Oracle.DataAccess.Types.OracleTypeException))
                 {
-                    Oracle.DataAccess.Types.OracleTypeException p_ex = (Oracle.DataAccess.Types.OracleTypeException)c_error;
                     throw new DALErrorSistemaEx(p_ADOEx);
                 }
                 throw new DALErrorSistemaEx(p_ADOEx);
@@ -436,7 +433,6 @@ namespace DAL
                 }
                 else if (c_error.GetType() == typeof(Oracle.DataAccess.Types.OracleTypeException))
                 {
-                    Oracle.DataAccess.Types.OracleTypeException p_ex = (Oracle.DataAccess.Types.OracleTypeException)c_error;
                     throw new DALErrorSistemaEx(p_ADOEx);
                 }
                 throw new DALErrorSistemaEx(p_ADOEx);
