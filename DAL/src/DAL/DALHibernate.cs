@@ -575,7 +575,7 @@ namespace DAL
                 // shared connection.
                 c_itransaccion.Enlist(c_comando);
                 // Create the DataAdapter
-                System.Data.Common.DbDataAdapter dataAdapter = (System.Data.Common.DbDataAdapter)
+                System.Data.Common.DbDataAdapter dataAdapter =
                 new Oracle.DataAccess.Client.OracleDataAdapter((Oracle.DataAccess.Client.OracleCommand)c_comando);
 
                 // The full SQL text is logged at Info level under the DAL.SQL category before
@@ -647,7 +647,7 @@ namespace DAL
                 }
                 c_itransaccion.Enlist(c_comando);
                 // Create the DataAdapter
-                System.Data.Common.DbDataAdapter dataAdapter = (System.Data.Common.DbDataAdapter)
+                System.Data.Common.DbDataAdapter dataAdapter =
                 new Oracle.DataAccess.Client.OracleDataAdapter((Oracle.DataAccess.Client.OracleCommand)c_comando);
 
                 aObjTrazador.logInfo(pStrComando, null);
