@@ -695,7 +695,6 @@ namespace DAL
                 {
                     c_itransaccion = aObjTransaccion;
                 }
-                Int32 result;
                 System.Data.Common.DbCommand c_comando = (Oracle.DataAccess.Client.OracleCommand)aObjSesion.Connection.CreateCommand();
                 c_comando.Connection = aObjSesion.Connection;
                 c_comando.CommandText = pStrComando;
@@ -709,8 +708,8 @@ namespace DAL
                 }
                 aObjTrazador.logInfo(pStrComando, null);
                 c_itransaccion.Enlist(c_comando);
-                // The affected row count in result is not used or returned.
-                result = c_comando.ExecuteNonQuery();
+                // The affected row count is not used or returned.
+                c_comando.ExecuteNonQuery();
                 c_comando.Dispose();
                 // Flushing after the raw command pushes pending NHibernate changes through the
                 // same transaction before commit.
