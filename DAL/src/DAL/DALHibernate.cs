@@ -48,8 +48,7 @@ namespace DAL
                 // DALHibernate reads the configuration and builds its own session factory.
                 if (aObjConf == null)
                 {
-                    Configuration c_configuration = new Configuration();
-                    aObjConf = c_configuration.Configure();
+                    aObjConf = new Configuration().Configure();
                     // Only this mapping file is registered, so only RES_AD30_RECIBO can be
                     // persisted through this DAL.
                     aObjConf.AddFile("RES_AD30_RECIBO.hbm.xml");
