@@ -14,13 +14,13 @@ namespace DAL
 		void setCategoria(string str_Categoria);
 
 		/// <summary>
-		/// Prints an output traza with the indication that the method has finished
+		/// Prints an output traza with the indication that the method has started
 		/// </summary>
 		/// <param name="str_Mensaje">Message</param>
 		void trazaE (string str_Mensaje);
 
 		/// <summary>
-		/// Prints an output traza with the indication that the method has started
+		/// Prints an output traza with the indication that the method has finished
 		/// </summary>
 		/// <param name="str_Mensaje">Message</param>
 		void trazaS (string str_Mensaje);

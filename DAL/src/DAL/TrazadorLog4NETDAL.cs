@@ -3,14 +3,14 @@ namespace DAL
 {
 
     /// <summary>
-    /// The class logger<b> TrazadorLog4Net </b> is the implementation to test the DAL layer 
+    /// The class logger<b> TrazadorLog4NETDAL </b> is the implementation to test the DAL layer 
     /// using log4net
     /// </summary>
     internal class TrazadorLog4NETDAL : Trazador4Net, ITrazador
     {
         //A category is associated to every logger
         private string str_Categoria = String.Empty;
-        //Used to identify every subtraza with an identificator; each thread indents its own traces
+        //Indentation prefix of every subtraza; each thread indents its own traces
         [ThreadStatic]
         private static string str_Ident;
 

@@ -76,7 +76,7 @@ namespace DAL
         }
 
         /// <summary>
-        /// Prints an entry end of method
+        /// Prints an entry starting a method
         /// </summary>
         /// <param name="str_Mensaje">Message</param>
         public void trazaE(string str_Mensaje)
@@ -91,7 +91,7 @@ namespace DAL
         }
 
         /// <summary>
-        /// Prints an entry that indicates that the traza has been started
+        /// Prints an entry in the middle of a method
         /// </summary>
         /// <param name="str_Mensaje">Message</param>
         public void trazaI(string str_Mensaje)
@@ -105,7 +105,7 @@ namespace DAL
         }
 
         /// <summary>
-        /// Makes an entry starting a method
+        /// Makes an entry ending a method
         /// </summary>
         /// <param name="str_Mensaje">Mensaje</param>
         public void trazaS(string str_Mensaje)
