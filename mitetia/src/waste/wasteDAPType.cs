@@ -40,7 +40,7 @@ namespace mitetia.waste
                     public mitetia.BaseTypes.mitetiaInteger obj_DAPUnits
                     {
                         get { return _obj_DAPUnits; }
-                        set { _obj_DAPUnits = (mitetia.BaseTypes.mitetiaInteger)value; }
+                        set { _obj_DAPUnits = value; }
                     }
                     
                     /// <summary>
@@ -114,28 +114,28 @@ namespace mitetia.waste
                 public List<mitetia.waste.Support.processProductType> obj_DAPProcessPrimeMatters
                 {
                     get { return _obj_DAPProcessPrimeMatters; }
-                    set { _obj_DAPProcessPrimeMatters = (List<mitetia.waste.Support.processProductType>)value; }
+                    set { _obj_DAPProcessPrimeMatters = value; }
                 }
                 protected List<DAPProcessFinal_inner> _obj_DAPProcessFinal; 
                 
                 public List<DAPProcessFinal_inner> obj_DAPProcessFinal
                 {
                     get { return _obj_DAPProcessFinal; }
-                    set { _obj_DAPProcessFinal = (List<DAPProcessFinal_inner>)value; }
+                    set { _obj_DAPProcessFinal = value; }
                 }
                 protected mitetia.BaseTypes.mitetiaInteger _obj_DAPProcessResidues; 
                 
                 public mitetia.BaseTypes.mitetiaInteger obj_DAPProcessResidues
                 {
                     get { return _obj_DAPProcessResidues; }
-                    set { _obj_DAPProcessResidues = (mitetia.BaseTypes.mitetiaInteger)value; }
+                    set { _obj_DAPProcessResidues = value; }
                 }
                 protected List<mitetia.waste.Support.process2ManagedResiduesType> _obj_DAPProcessProducedResidues; 
                 
                 public List<mitetia.waste.Support.process2ManagedResiduesType> obj_DAPProcessProducedResidues
                 {
                     get { return _obj_DAPProcessProducedResidues; }
-                    set { _obj_DAPProcessProducedResidues = (List<mitetia.waste.Support.process2ManagedResiduesType>)value; }
+                    set { _obj_DAPProcessProducedResidues = value; }
                 }
                 
                 /// <summary>
@@ -277,14 +277,14 @@ namespace mitetia.waste
             public mitetia.waste.Support.producerHomologationType obj_DAPCenterHomologation
             {
                 get { return _obj_DAPCenterHomologation; }
-                set { _obj_DAPCenterHomologation = (mitetia.waste.Support.producerHomologationType)value; }
+                set { _obj_DAPCenterHomologation = value; }
             }
             protected List<DAPCenterProcesses_inner> _obj_DAPCenterProcesses; 
             
             public List<DAPCenterProcesses_inner> obj_DAPCenterProcesses
             {
                 get { return _obj_DAPCenterProcesses; }
-                set { _obj_DAPCenterProcesses = (List<DAPCenterProcesses_inner>)value; }
+                set { _obj_DAPCenterProcesses = value; }
             }
             
             /// <summary>
@@ -375,28 +375,28 @@ namespace mitetia.waste
         public mitetia.waste.Support.documentIdType obj_DAPCode
         {
             get { return _obj_DAPCode; }
-            set { _obj_DAPCode = (mitetia.waste.Support.documentIdType)value; }
+            set { _obj_DAPCode = value; }
         }
         protected mitetia.BaseTypes.mitetiaString _obj_DAPAnnulledDocument; 
         
         public mitetia.BaseTypes.mitetiaString obj_DAPAnnulledDocument
         {
             get { return _obj_DAPAnnulledDocument; }
-            set { _obj_DAPAnnulledDocument = (mitetia.BaseTypes.mitetiaString)value; }
+            set { _obj_DAPAnnulledDocument = value; }
         }
         protected mitetia.BaseTypes.mitetiaYear _obj_DAPYear; 
         
         public mitetia.BaseTypes.mitetiaYear obj_DAPYear
         {
             get { return _obj_DAPYear; }
-            set { _obj_DAPYear = (mitetia.BaseTypes.mitetiaYear)value; }
+            set { _obj_DAPYear = value; }
         }
         protected mitetia.BaseTypes.mitetiaDate _obj_DAPDate; 
         
         public mitetia.BaseTypes.mitetiaDate obj_DAPDate
         {
             get { return _obj_DAPDate; }
-            set { _obj_DAPDate = (mitetia.BaseTypes.mitetiaDate)value; }
+            set { _obj_DAPDate = value; }
         }
         /// <summary>
         /// The state uses the same documentIdType as the document code.
@@ -406,49 +406,49 @@ namespace mitetia.waste
         public mitetia.waste.Support.documentIdType obj_DAPState
         {
             get { return _obj_DAPState; }
-            set { _obj_DAPState = (mitetia.waste.Support.documentIdType)value; }
+            set { _obj_DAPState = value; }
         }
         protected mitetia.common.CAType _obj_DAPCA; 
         
         public mitetia.common.CAType obj_DAPCA
         {
             get { return _obj_DAPCA; }
-            set { _obj_DAPCA = (mitetia.common.CAType)value; }
+            set { _obj_DAPCA = value; }
         }
         protected mitetia.BaseTypes.mitetiaString _obj_DAPCADescription; 
         
         public mitetia.BaseTypes.mitetiaString obj_DAPCADescription
         {
             get { return _obj_DAPCADescription; }
-            set { _obj_DAPCADescription = (mitetia.BaseTypes.mitetiaString)value; }
+            set { _obj_DAPCADescription = value; }
         }
         protected mitetia.common.testType _obj_DAPTest; 
         
         public mitetia.common.testType obj_DAPTest
         {
             get { return _obj_DAPTest; }
-            set { _obj_DAPTest = (mitetia.common.testType)value; }
+            set { _obj_DAPTest = value; }
         }
         protected mitetia.waste.Support.wasteEntityType _obj_DAPCompanyData; 
         
         public mitetia.waste.Support.wasteEntityType obj_DAPCompanyData
         {
             get { return _obj_DAPCompanyData; }
-            set { _obj_DAPCompanyData = (mitetia.waste.Support.wasteEntityType)value; }
+            set { _obj_DAPCompanyData = value; }
         }
         protected mitetia.common.responsiblePersonType _obj_DAPRepresentative; 
         
         public mitetia.common.responsiblePersonType obj_DAPRepresentative
         {
             get { return _obj_DAPRepresentative; }
-            set { _obj_DAPRepresentative = (mitetia.common.responsiblePersonType)value; }
+            set { _obj_DAPRepresentative = value; }
         }
         protected List<DAPCenter_inner> _obj_DAPCenter; 
         
         public List<DAPCenter_inner> obj_DAPCenter
         {
             get { return _obj_DAPCenter; }
-            set { _obj_DAPCenter = (List<DAPCenter_inner>)value; }
+            set { _obj_DAPCenter = value; }
         }
         /// <summary>
         /// Every attribute on the document node must be one of the names below. Any other name,
