@@ -292,52 +292,52 @@ namespace mitetia.waste
             {
                 // Attributes are written in a fixed order and only when their field is non-null,
                 // so an unset value leaves no attribute at all rather than an empty one.
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCode");
-                obj_Authorship.Value = this._obj_MAGCode.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCode");
+                obj_Atributo.Value = this._obj_MAGCode.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGAnnulledDocument != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGAnnulledDocument");
-                obj_Authorship.Value = this._obj_MAGAnnulledDocument.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGAnnulledDocument");
+                obj_Atributo.Value = this._obj_MAGAnnulledDocument.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGYear != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGYear");
-                obj_Authorship.Value = this._obj_MAGYear.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGYear");
+                obj_Atributo.Value = this._obj_MAGYear.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGDate != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGDate");
-                obj_Authorship.Value = this._obj_MAGDate.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGDate");
+                obj_Atributo.Value = this._obj_MAGDate.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGState != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGState");
-                obj_Authorship.Value = this._obj_MAGState.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGState");
+                obj_Atributo.Value = this._obj_MAGState.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGCA != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCA");
-                obj_Authorship.Value = this._obj_MAGCA.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCA");
+                obj_Atributo.Value = this._obj_MAGCA.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             if (_obj_MAGCADescription != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCADescription");
-                obj_Authorship.Value = this._obj_MAGCADescription.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGCADescription");
+                obj_Atributo.Value = this._obj_MAGCADescription.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
 
             if (_obj_MAGTest != null)
             {
-                XmlAttribute obj_Authorship = obj_XMLNode.OwnerDocument.CreateAttribute("MAGTest");
-                obj_Authorship.Value = this._obj_MAGTest.exportar();
-                obj_XMLNode.Attributes.Append(obj_Authorship);
+                XmlAttribute obj_Atributo = obj_XMLNode.OwnerDocument.CreateAttribute("MAGTest");
+                obj_Atributo.Value = this._obj_MAGTest.exportar();
+                obj_XMLNode.Attributes.Append(obj_Atributo);
             }
             //los nodos hijo:
             if (_obj_MAGCompanyData != null)
