@@ -668,7 +668,7 @@ namespace mitetia.waste
 
 			#endregion
             /// <summary>
-            /// Each child is offered to the base parser first. bln_Desconocido stays true when the
+            /// Each child is offered to the base parser first. bln_Procesado stays true when the
             /// base accepted the element, and is set false only when the base threw
             /// UnknownTagException. The local switch runs only in that second case. Any other
             /// exception from the base is not caught and ends the load.
@@ -679,7 +679,7 @@ namespace mitetia.waste
                 // That call may through an 'UnknownTagException' exception.
                 // We catch it to process, if nescessary, some extra tags.
 
-                bool bln_Desconocido = true;
+                bool bln_Procesado = true;
 
                 try
                 {
@@ -691,13 +691,13 @@ namespace mitetia.waste
                 {
                         // Only UnknownTagException is treated as "not mine". Catching a broader
                         // type here would hide real parse failures in the base elements.
-                        bln_Desconocido = false;
+                        bln_Procesado = false;
                 }
 
                 //
                 // Here I process my own elements.
                 //
-                if (!bln_Desconocido) {
+                if (!bln_Procesado) {
                     switch (obj_XMLNode.Name)
                     {
                         case  "NTMovementData":
