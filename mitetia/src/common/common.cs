@@ -321,7 +321,7 @@ namespace mitetia.common
 		#endregion
 		protected override void ProcesarElementos(XmlNode obj_XMLNode)
 		{
-			bool		bool_Temporal		= true;
+			bool		bool_Procesado		= true;
 			#region	bloque para trasladar al catch(UnknownTagException) los tipos que no pertenecen a este tipo concreto
 			try
 			{
@@ -331,11 +331,11 @@ namespace mitetia.common
 			}
 			catch(mitetia.mitetiaExceptions.UnknownTagException)
 			{
-				bool_Temporal				= false;
+				bool_Procesado				= false;
 			}
 			#endregion
 
-			if(!bool_Temporal)
+			if(!bool_Procesado)
 			{
 				switch(obj_XMLNode.Name)
 				{
@@ -693,7 +693,7 @@ namespace mitetia.common
 
 		protected override void ProcesarElementos(XmlNode obj_XMLNode)
 		{
-			bool		bool_Temporal		= true;
+			bool		bool_Procesado		= true;
 			#region	bloque para trasladar al catch(UnknownTagException) los tipos que no pertenecen a este tipo concreto
 			try
 			{
@@ -701,11 +701,11 @@ namespace mitetia.common
 			}
 			catch(mitetia.mitetiaExceptions.UnknownTagException)
 			{
-				bool_Temporal				= false;
+				bool_Procesado				= false;
 			}
 			#endregion
 
-			if(!bool_Temporal)
+			if(!bool_Procesado)
 			{
 				switch(obj_XMLNode.Name)
 				{
