@@ -232,7 +232,7 @@ namespace mitetia.waste
 			// it in the output.
 			base.SaveXML(obj_XMLNode);
 			// Reference value for the unset-date checks below; it equals DateTime.MinValue.
-			DateTime baseData = new DateTime();
+			DateTime baseDate = new DateTime();
 			
 			XmlNode innerNode = null;
 			XmlAttribute atributo;
@@ -265,7 +265,7 @@ namespace mitetia.waste
 				// A date left at default(DateTime) (year 1, January 1, midnight) is treated as
 				// unset and the attribute is omitted, so a document loaded without the attribute
 				// saves without it.
-				if (DateTime.Compare(_obj_DCSDate.obj_Valor,baseData)!=0)
+				if (DateTime.Compare(_obj_DCSDate.obj_Valor,baseDate)!=0)
 				{
 					atributo = obj_XMLNode.OwnerDocument.CreateAttribute("DCSDate");
 					atributo.Value = _obj_DCSDate.exportar();
@@ -274,7 +274,7 @@ namespace mitetia.waste
 			}
 			if (_obj_DCSStartDate!=null)
 			{
-				if (DateTime.Compare(_obj_DCSStartDate.obj_Valor,baseData)!=0)
+				if (DateTime.Compare(_obj_DCSStartDate.obj_Valor,baseDate)!=0)
 				{
 					atributo = obj_XMLNode.OwnerDocument.CreateAttribute("DCSStartDate");
 					atributo.Value = _obj_DCSStartDate.exportar();
@@ -283,7 +283,7 @@ namespace mitetia.waste
 			}
 			if (_obj_DCSEndDate!=null)
 			{
-				if (DateTime.Compare(_obj_DCSEndDate.obj_Valor,baseData)!=0)
+				if (DateTime.Compare(_obj_DCSEndDate.obj_Valor,baseDate)!=0)
 				{
 					atributo = obj_XMLNode.OwnerDocument.CreateAttribute("DCSEndDate");
 					atributo.Value = _obj_DCSEndDate.exportar();
@@ -322,11 +322,11 @@ namespace mitetia.waste
 			}
 			if (_obj_DCSResidueData!=null)
 			{
-				foreach(DCSResidueData_inner resido in _obj_DCSResidueData)
+				foreach(DCSResidueData_inner residuo in _obj_DCSResidueData)
 				{
 					innerNode = obj_XMLNode.OwnerDocument.CreateElement("DCSResidueData");
 					obj_XMLNode.AppendChild(innerNode);
-					resido.SaveXML(innerNode);
+					residuo.SaveXML(innerNode);
 				}
 			}
 		}
