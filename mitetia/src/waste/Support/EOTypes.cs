@@ -52,7 +52,7 @@ namespace mitetia.waste.Support
 		}
 		
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -135,7 +135,7 @@ namespace mitetia.waste.Support
 					break;
 				}
 				
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -258,7 +258,7 @@ namespace mitetia.waste.Support
 		}
 		
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -317,7 +317,7 @@ namespace mitetia.waste.Support
 					break;
 				}
 				
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -473,7 +473,7 @@ namespace mitetia.waste.Support
 		}
 		
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -551,7 +551,7 @@ namespace mitetia.waste.Support
 					break;
 				}
 				
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -669,7 +669,7 @@ namespace mitetia.waste.Support
 		}
 		
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -690,7 +690,7 @@ namespace mitetia.waste.Support
 					_obj_effectObservations.LoadXML(obj_XMLNode);
 					break;
 				}
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -745,7 +745,7 @@ namespace mitetia.waste.Support
 			}
 			
 			/// <summary>
-			/// MÃ©todo que procesa un atributo y lo inserta donde le corresponda
+			/// Método que procesa un atributo y lo inserta donde le corresponda
 			/// </summary>
 			/// <param name="obj_XMLNode">El atributo a procesar</param>
 			protected override void ProcesarAtributos(System.Xml.XmlAttribute obj_XMLNode)
@@ -766,7 +766,7 @@ namespace mitetia.waste.Support
 						_obj_effectDescription.str_Valor = obj_XMLNode.Value;
 						break;
 					}
-					//Si llegamos aquÃ­ y todo ha ido bien
+					//Si llegamos aquí y todo ha ido bien
 					//entonces es que no sabemos que es esto y nos salimos
 					default:
 					{
@@ -840,7 +840,7 @@ namespace mitetia.waste.Support
 			set{ _obj_storageContainer = value;}
 		}
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -867,7 +867,7 @@ namespace mitetia.waste.Support
 					_obj_storageContainer.LoadXML(obj_XMLNode);
 					break;
 				}
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -924,7 +924,7 @@ namespace mitetia.waste.Support
 			}
 			
 			/// <summary>
-			/// MÃ©todo que procesa un atributo y lo inserta donde le corresponda
+			/// Método que procesa un atributo y lo inserta donde le corresponda
 			/// </summary>
 			/// <param name="obj_XMLNode">El atributo a procesar</param>
 			protected override void ProcesarAtributos(System.Xml.XmlAttribute obj_XMLNode)
@@ -945,7 +945,7 @@ namespace mitetia.waste.Support
 						_obj_storageDescription.str_Valor = obj_XMLNode.Value;
 						break;
 					}
-					//Si llegamos aquÃ­ y todo ha ido bien
+					//Si llegamos aquí y todo ha ido bien
 					//entonces es que no sabemos que es esto y nos salimos
 					default:
 					{
@@ -992,7 +992,7 @@ namespace mitetia.waste.Support
 			set{ _obj_storageQuantity = value;}
 		}
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -1029,7 +1029,7 @@ namespace mitetia.waste.Support
 						break;
 					}
 					
-					//Si llegamos aquÃ­ y todo ha ido bien
+					//Si llegamos aquí y todo ha ido bien
 					//entonces es que no sabemos que es esto y nos salimos
 					default:
 					{
@@ -1089,7 +1089,7 @@ namespace mitetia.waste.Support
 		}
 
 		/// <summary>
-        /// MÃ©todo que procesa un atributo y lo inserta donde le corresponda
+        /// Método que procesa un atributo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El atributo a procesar</param>
         protected override void ProcesarAtributos(System.Xml.XmlAttribute obj_XMLNode)
@@ -1112,7 +1112,7 @@ namespace mitetia.waste.Support
 					_obj_residueDescription.str_Valor = obj_XMLNode.Value;
 					break;
 				}
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
@@ -1173,7 +1173,7 @@ namespace mitetia.waste.Support
 		}
 
 		/// <summary>
-        /// MÃ©todo que procesa un nodo y lo inserta donde le corresponda
+        /// Método que procesa un nodo y lo inserta donde le corresponda
         /// </summary>
         /// <param name="obj_XMLNode">El nodo a procesar</param>
         protected override void ProcesarElementos(System.Xml.XmlNode obj_XMLNode)
@@ -1198,7 +1198,7 @@ namespace mitetia.waste.Support
 					break;
 				}
 				
-				//Si llegamos aquÃ­ y todo ha ido bien
+				//Si llegamos aquí y todo ha ido bien
 				//entonces es que no sabemos que es esto y nos salimos
     			default:
     			{
