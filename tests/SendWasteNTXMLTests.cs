@@ -223,8 +223,8 @@ namespace Tests
             string str_leido = null;
             switch (str_tipo)
             {
-                case "queryWasteNT": var q = new QuerytWasteNTXML.queryWasteNTXML(); q.CargarXml(obj_doc); str_leido = q.wasteNTCode; break;
-                case "queryWasteDCS": var qd = new QuerytWasteDCSXML.queryWasteDCSXML(); qd.CargarXml(obj_doc); str_leido = qd.wasteDCSCode; break;
+                case "queryWasteNT": var q = new QueryWasteNTXML.queryWasteNTXML(); q.CargarXml(obj_doc); str_leido = q.wasteNTCode; break;
+                case "queryWasteDCS": var qd = new QueryWasteDCSXML.queryWasteDCSXML(); qd.CargarXml(obj_doc); str_leido = qd.wasteDCSCode; break;
                 case "getWasteNTPDF": var g = new GetWasteNTPDFXML.getWasteNTPDFXML(); g.CargarXml(obj_doc); str_leido = g.wasteNTCode; break;
                 case "getWasteDCSPDF": var gd = new GetWasteDCSPDFXML.getWasteDCSPDFXML(); gd.CargarXml(obj_doc); str_leido = gd.wasteDCSCode; break;
             }

@@ -51,13 +51,13 @@ namespace SendWasteNTXMLExample
                     obj_respuesta = obj_rdcs.Serializar(obj_doc);
                     break;
                 case "queryWasteNT":
-                    QuerytWasteNTXML.queryWasteNTXML obj_qnt = new QuerytWasteNTXML.queryWasteNTXML();
+                    QueryWasteNTXML.queryWasteNTXML obj_qnt = new QueryWasteNTXML.queryWasteNTXML();
                     obj_qnt.CargarXml(obj_peticion);
                     Linea("wasteNTCode", obj_qnt.wasteNTCode);
                     obj_respuesta = new QueryWasteNTResponseXML.queryWasteNTResponseXML().Serializar(obj_doc, obj_resultado.Serializar(obj_doc));
                     break;
                 case "queryWasteDCS":
-                    QuerytWasteDCSXML.queryWasteDCSXML obj_qdcs = new QuerytWasteDCSXML.queryWasteDCSXML();
+                    QueryWasteDCSXML.queryWasteDCSXML obj_qdcs = new QueryWasteDCSXML.queryWasteDCSXML();
                     obj_qdcs.CargarXml(obj_peticion);
                     Linea("wasteDCSCode", obj_qdcs.wasteDCSCode);
                     QueryWasteDCSResponseXML.queryWasteDCSResponseXML obj_rqdcs = new QueryWasteDCSResponseXML.queryWasteDCSResponseXML();

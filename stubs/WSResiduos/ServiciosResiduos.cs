@@ -154,7 +154,7 @@ namespace WSResiduos
         {
             return Responder(() =>
             {
-                QuerytWasteNTXML.queryWasteNTXML obj_lector = new QuerytWasteNTXML.queryWasteNTXML();
+                QueryWasteNTXML.queryWasteNTXML obj_lector = new QueryWasteNTXML.queryWasteNTXML();
                 obj_lector.CargarXml(Peticion(request.xmlQueryWasteNTIncomingElement));
                 string str_codigo = Requerido(obj_lector.wasteNTCode, "queryWasteNT/wasteNTCode");
                 QueryWasteNTResponseXML.queryWasteNTResponseXML obj_respuesta = new QueryWasteNTResponseXML.queryWasteNTResponseXML();
@@ -177,7 +177,7 @@ namespace WSResiduos
         {
             return Responder(() =>
             {
-                QuerytWasteDCSXML.queryWasteDCSXML obj_lector = new QuerytWasteDCSXML.queryWasteDCSXML();
+                QueryWasteDCSXML.queryWasteDCSXML obj_lector = new QueryWasteDCSXML.queryWasteDCSXML();
                 obj_lector.CargarXml(Peticion(request.xmlQueryWasteDCSIncomingElement));
                 string str_codigo = Requerido(obj_lector.wasteDCSCode, "queryWasteDCS/wasteDCSCode");
                 QueryWasteDCSResponseXML.queryWasteDCSResponseXML obj_respuesta = new QueryWasteDCSResponseXML.queryWasteDCSResponseXML();

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 
-namespace QuerytWasteNTXML
+namespace QueryWasteNTXML
 {
     /// <summary>
     /// Extracts the wasteNTCode from a queryWasteNT request.

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 
-namespace QuerytWasteDCSXML
+namespace QueryWasteDCSXML
 {
     /// <summary>
     /// Query request carrying only the code of the control document to look up.
