@@ -63,15 +63,15 @@ namespace GetWasteNTPDFResponseXML
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
-            XmlNode xReceiveWasteNTResponse = null;
-            XmlNode xPersonCode = null;
+            XmlNode xGetWasteNTPDFResponse = null;
+            XmlNode xResult = null;
             XmlNode xElemento = null;
             XmlNode xValor = null;
 
-            xReceiveWasteNTResponse = doc.CreateElement("getWasteNTPDFResponse");
-            xPersonCode = doc.CreateElement("ns1:result");
-            xPersonCode.AppendChild(_result.Serializar(doc));
-            xReceiveWasteNTResponse.AppendChild(xPersonCode);
+            xGetWasteNTPDFResponse = doc.CreateElement("getWasteNTPDFResponse");
+            xResult = doc.CreateElement("ns1:result");
+            xResult.AppendChild(_result.Serializar(doc));
+            xGetWasteNTPDFResponse.AppendChild(xResult);
 
             if (generatedPDF != null)
             {
@@ -79,9 +79,9 @@ namespace GetWasteNTPDFResponseXML
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _generatedPDF;
                 xElemento.AppendChild(xValor);
-                xReceiveWasteNTResponse.AppendChild(xElemento);
+                xGetWasteNTPDFResponse.AppendChild(xElemento);
             }
-            return xReceiveWasteNTResponse;
+            return xGetWasteNTPDFResponse;
         }
         /// <summary>
         /// Same output as the one-argument overload, except that a deep copy of xNodes, imported
@@ -89,19 +89,19 @@ namespace GetWasteNTPDFResponseXML
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode xNodes)
         {
-            XmlNode xReceiveWasteNTResponse = null;
-            XmlNode xPersonCode = null;
+            XmlNode xGetWasteNTPDFResponse = null;
+            XmlNode xResult = null;
             XmlNode xElemento = null;
             XmlNode xValor = null;
 
-            xReceiveWasteNTResponse = doc.CreateElement("getWasteNTPDFResponse");
-            xPersonCode = doc.CreateElement("ns1:result");
+            xGetWasteNTPDFResponse = doc.CreateElement("getWasteNTPDFResponse");
+            xResult = doc.CreateElement("ns1:result");
             if (xNodes != null)
             {
                 XmlNode xNodestemp = doc.ImportNode(xNodes, true);
-                xPersonCode.AppendChild(xNodestemp);
+                xResult.AppendChild(xNodestemp);
             }
-            xReceiveWasteNTResponse.AppendChild(xPersonCode);
+            xGetWasteNTPDFResponse.AppendChild(xResult);
 
             if (generatedPDF != null)
             {
@@ -109,9 +109,9 @@ namespace GetWasteNTPDFResponseXML
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _generatedPDF;
                 xElemento.AppendChild(xValor);
-                xReceiveWasteNTResponse.AppendChild(xElemento);
+                xGetWasteNTPDFResponse.AppendChild(xElemento);
             }
-            return xReceiveWasteNTResponse;
+            return xGetWasteNTPDFResponse;
         }
     }
 }

@@ -41,21 +41,21 @@ namespace PersonJob
         {
             // The element is named personJob. jobCode is always written, and jobDescription is
             // written only when it is non-blank.
-            XmlNode xidPersonSex = doc.CreateElement("personJob");
+            XmlNode xidPersonJob = doc.CreateElement("personJob");
             XmlNode xidAtributo = null;
 
             xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "jobCode", "");
             xidAtributo.Value = _jobCode;
-            xidPersonSex.Attributes.SetNamedItem(xidAtributo);
+            xidPersonJob.Attributes.SetNamedItem(xidAtributo);
 
             if (((this.jobDescription != null) && (this.jobDescription.ToString().Trim() != "")))
             {
                 xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "jobDescription", "");
                 xidAtributo.Value = _jobDescription;
-                xidPersonSex.Attributes.SetNamedItem(xidAtributo);
+                xidPersonJob.Attributes.SetNamedItem(xidAtributo);
             }
 
-            return xidPersonSex;
+            return xidPersonJob;
         }
     }
 }

@@ -71,10 +71,10 @@ namespace QueryWasteNTResponseXML
         /// </summary>
         public XmlNode Serializar(XmlDocument doc, XmlNode xNodes)
         {
-            XmlNode xReceiveWasteNTResponse = null;
+            XmlNode xQueryWasteNTResponse = null;
             XmlNode xElemento = null;
 
-            xReceiveWasteNTResponse = doc.CreateElement("queryWasteNTResponse");
+            xQueryWasteNTResponse = doc.CreateElement("queryWasteNTResponse");
 
             // The ns1 prefix is part of the literal name given to CreateElement.
             xElemento = doc.CreateElement("ns1:result");
@@ -84,17 +84,17 @@ namespace QueryWasteNTResponseXML
                 xElemento.AppendChild(xNodestemp);
             }
 
-            xReceiveWasteNTResponse.AppendChild(xElemento);
+            xQueryWasteNTResponse.AppendChild(xElemento);
 
             if (outcomingWasteNT != null)
             {
                 xElemento = doc.CreateElement("ns1:outcomingWasteNT");
                 xElemento.AppendChild(_outcomingWasteNT.Serializar(doc));
-                xReceiveWasteNTResponse.AppendChild(xElemento);
+                xQueryWasteNTResponse.AppendChild(xElemento);
             }
 
 
-            return xReceiveWasteNTResponse;
+            return xQueryWasteNTResponse;
         }
     }
 }

@@ -160,12 +160,12 @@ namespace Residue
 
             if (((this.residueDescription != null)))
             {
-                XmlNode xidresiduexValorte = null;
-                xidresiduexValorte = doc.CreateElement("residueDescription");
+                XmlNode xidresidueDescription = null;
+                xidresidueDescription = doc.CreateElement("residueDescription");
                 XmlNode xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _residueDescription;
-                xidresiduexValorte.AppendChild(xValor);
-                xidNTResidueIdentification.AppendChild(xidresiduexValorte);
+                xidresidueDescription.AppendChild(xValor);
+                xidNTResidueIdentification.AppendChild(xidresidueDescription);
             }
 
             // The xresidueBag variable is reused here as the residueTables wrapper. The tables
