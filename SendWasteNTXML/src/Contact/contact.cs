@@ -88,47 +88,47 @@ namespace Contact
         public XmlNode Serializar(XmlDocument doc, XmlNode elemento)
         {
             XmlNode contacto = null,
-                dcsElementos = null;
+                texto = null;
 
             contacto = doc.CreateElement("phone");
-            dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-            dcsElementos.Value = _phone1;
-            contacto.AppendChild(dcsElementos);
+            texto = doc.CreateNode(XmlNodeType.Text, "", "");
+            texto.Value = _phone1;
+            contacto.AppendChild(texto);
             elemento.AppendChild(contacto);
 
             if (phone2 != null)
             {
                 contacto = doc.CreateElement("phone");
-                dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-                dcsElementos.Value = _phone2;
-                contacto.AppendChild(dcsElementos);
+                texto = doc.CreateNode(XmlNodeType.Text, "", "");
+                texto.Value = _phone2;
+                contacto.AppendChild(texto);
                 elemento.AppendChild(contacto);
             }
 
             if (phone3 != null)
             {
                 contacto = doc.CreateElement("phone");
-                dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-                dcsElementos.Value = _phone3;
-                contacto.AppendChild(dcsElementos);
+                texto = doc.CreateNode(XmlNodeType.Text, "", "");
+                texto.Value = _phone3;
+                contacto.AppendChild(texto);
                 elemento.AppendChild(contacto);
             }
 
             if (fax != null)
             {
                 contacto = doc.CreateElement("fax");
-                dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-                dcsElementos.Value = _fax;
-                contacto.AppendChild(dcsElementos);
+                texto = doc.CreateNode(XmlNodeType.Text, "", "");
+                texto.Value = _fax;
+                contacto.AppendChild(texto);
                 elemento.AppendChild(contacto);
             }
 
             if (mail != null)
             {
                 contacto = doc.CreateElement("mail");
-                dcsElementos = doc.CreateNode(XmlNodeType.Text, "", "");
-                dcsElementos.Value = _mail;
-                contacto.AppendChild(dcsElementos);
+                texto = doc.CreateNode(XmlNodeType.Text, "", "");
+                texto.Value = _mail;
+                contacto.AppendChild(texto);
                 elemento.AppendChild(contacto);
             }
 

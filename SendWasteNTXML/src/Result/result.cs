@@ -73,43 +73,43 @@ namespace Result
         /// </summary>
         public XmlNode Serializar(XmlDocument doc)
         {
-            XmlNode dcs = null,
-                    dcsElementos;
+            XmlNode resultado = null,
+                    elemento;
 
             if (resultOk != null)
             {
-                dcs = _resultOk.Serializar(doc);
+                resultado = _resultOk.Serializar(doc);
             }
 
             // Warnings are appended under the resultOK element; without one, into a fragment.
             if (resultWarning != null)
             {
-                if (dcs == null)
+                if (resultado == null)
                 {
-                    dcs = doc.CreateDocumentFragment();
+                    resultado = doc.CreateDocumentFragment();
                 }
-                dcsElementos = null;
+                elemento = null;
                 foreach (resultCodification ResultCodif in _resultWarning)
                 {
-                    dcsElementos = doc.CreateElement("resultWarning");
-                    dcs.AppendChild(ResultCodif.Serializar(doc, dcsElementos));
+                    elemento = doc.CreateElement("resultWarning");
+                    resultado.AppendChild(ResultCodif.Serializar(doc, elemento));
                 }
             }
 
             if (resultWrong != null)
             {
-                dcsElementos = _resultWrong.Serializar(doc);
-                if (dcs != null)
+                elemento = _resultWrong.Serializar(doc);
+                if (resultado != null)
                 {
                     // resultWrong goes after the parts already written instead of replacing them.
-                    XmlNode dcsFragmento = doc.CreateDocumentFragment();
-                    dcsFragmento.AppendChild(dcs);
-                    dcsFragmento.AppendChild(dcsElementos);
-                    dcsElementos = dcsFragmento;
+                    XmlNode fragmento = doc.CreateDocumentFragment();
+                    fragmento.AppendChild(resultado);
+                    fragmento.AppendChild(elemento);
+                    elemento = fragmento;
                 }
-                dcs = dcsElementos;
+                resultado = elemento;
             }
-            return dcs;
+            return resultado;
         }
     }
 }

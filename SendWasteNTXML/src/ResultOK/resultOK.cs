@@ -47,18 +47,18 @@ namespace ResultOK
         public XmlNode Serializar(XmlDocument doc)
         {
             XmlNode elemento = doc.CreateElement("resultOK");
-            XmlNode dcsAtributo = null;
+            XmlNode atributo = null;
 
             // resultCode is always written, even when null. resultDescription is written only when
             // set.
-            dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "resultCode", "");
-            dcsAtributo.Value = _resultCode;
-            elemento.Attributes.SetNamedItem(dcsAtributo);
+            atributo = doc.CreateNode(XmlNodeType.Attribute, "resultCode", "");
+            atributo.Value = _resultCode;
+            elemento.Attributes.SetNamedItem(atributo);
             if (resultDescription != null)
             {
-                dcsAtributo = doc.CreateNode(XmlNodeType.Attribute, "resultDescription", "");
-                dcsAtributo.Value = _resultDescription;
-                elemento.Attributes.SetNamedItem(dcsAtributo);
+                atributo = doc.CreateNode(XmlNodeType.Attribute, "resultDescription", "");
+                atributo.Value = _resultDescription;
+                elemento.Attributes.SetNamedItem(atributo);
             }
             return elemento;
         }
