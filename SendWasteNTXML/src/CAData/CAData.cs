@@ -64,7 +64,7 @@ namespace CAData
 
             // CAName is omitted when it is null or only whitespace, so a blank name produces no
             // attribute at all.
-            if ((CAName != null) && (CAName.ToString().Trim() != string.Empty))
+            if ((CAName != null) && (CAName.Trim() != string.Empty))
             {
                 xml_sub = doc.CreateNode(XmlNodeType.Attribute, "CAName", "");
                 xml_sub.Value = _CAName;

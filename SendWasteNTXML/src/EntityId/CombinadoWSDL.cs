@@ -63,7 +63,7 @@ namespace EntityId {
             System.Xml.XmlNode XMlPadre = null;
             System.Xml.XmlNode XMlNodo = null;
 
-            if (this.nationalId != null && this.nationalId.ToString().Trim() != "")
+            if (this.nationalId != null && this.nationalId.Trim() != "")
             {
                 XMlPadre = doc.CreateElement("nationalId");
                 XMlNodo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
@@ -72,7 +72,7 @@ namespace EntityId {
                 elemento.AppendChild(XMlPadre);
             }
 
-            if (this.foreignerId != null && this.foreignerId.ToString().Trim() != "")
+            if (this.foreignerId != null && this.foreignerId.Trim() != "")
             {
                 XMlPadre = doc.CreateElement("foreignerId");
                 XMlNodo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
@@ -250,7 +250,7 @@ namespace SpanishCenterId {
             XMlAtributo.Value = _centerCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.centerDenomination != null && this.centerDenomination.ToString().Trim() != "")
+            if (this.centerDenomination != null && this.centerDenomination.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "centerDenomination", "");
                 XMlAtributo.Value = _centerDenomination;
@@ -321,7 +321,7 @@ namespace MunicipalityData {
             XMlAtributo.Value = _municipalityCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.municipalityName != null && this.municipalityName.ToString().Trim() != "")
+            if (this.municipalityName != null && this.municipalityName.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "municipalityName", "");
                 XMlAtributo.Value = _municipalityName;
@@ -393,7 +393,7 @@ namespace Association {
             XMlAtributo.Value = _associationCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.associationDescription != null && this.associationDescription.ToString().Trim() != "")
+            if (this.associationDescription != null && this.associationDescription.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "associationDescription", "");
                 XMlAtributo.Value = _associationDescription;
@@ -1007,14 +1007,14 @@ namespace SpanishAddress {
 
             // country is omitted when its code is null or only whitespace. For example, "  "
             // produces no country element. countryName is checked the same way.
-            if (this.countryCode != null && this.countryCode.ToString().Trim() != "")
+            if (this.countryCode != null && this.countryCode.Trim() != "")
             {
                 System.Xml.XmlNode XMlRamaC = doc.CreateElement("country");
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "countryCode", "");
                 XMlAtributo.Value = _countryCode;
                 XMlRamaC.Attributes.SetNamedItem(XMlAtributo);
 
-                if (this.countryName != null && this.countryName.ToString().Trim() != "")
+                if (this.countryName != null && this.countryName.Trim() != "")
                 {
                     XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "countryName", "");
                     XMlAtributo.Value = _countryName;

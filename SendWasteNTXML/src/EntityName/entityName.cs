@@ -96,7 +96,7 @@ namespace EntityName
 
             // The whole reason block, association included, is written only when reasonName is
             // non-blank; an association without a name is dropped.
-            if ((reasonName != null) && (reasonName.ToString().Trim() != string.Empty))
+            if ((reasonName != null) && (reasonName.Trim() != string.Empty))
             {
                 XmlNode xml_sub3 = doc.CreateElement("reason");
             

@@ -52,7 +52,7 @@ namespace PersonID
 
             // Blank values are left out, so a person with neither value serializes as an empty
             // personNIF element.
-            if ((nationalNIF != null) && (nationalNIF.ToString().Trim() != ""))
+            if ((nationalNIF != null) && (nationalNIF.Trim() != ""))
             {
                 xElemento = doc.CreateElement("nationalNIF");
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");
@@ -61,7 +61,7 @@ namespace PersonID
                 xidPersonNIF.AppendChild(xElemento);
             }
 
-            if ((foreignerNIF != null) && (foreignerNIF.ToString().Trim() != ""))
+            if ((foreignerNIF != null) && (foreignerNIF.Trim() != ""))
             {
                 xElemento = doc.CreateElement("foreignerNIF");
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");

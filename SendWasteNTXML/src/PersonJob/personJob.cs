@@ -48,7 +48,7 @@ namespace PersonJob
             xidAtributo.Value = _jobCode;
             xidPersonJob.Attributes.SetNamedItem(xidAtributo);
 
-            if (((this.jobDescription != null) && (this.jobDescription.ToString().Trim() != "")))
+            if (((this.jobDescription != null) && (this.jobDescription.Trim() != "")))
             {
                 xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "jobDescription", "");
                 xidAtributo.Value = _jobDescription;

@@ -148,14 +148,14 @@ namespace ResponsiblePerson
 
             // personResponsibility is written only when a code is present. Its description
             // attribute is optional and is written only alongside a code.
-            if (((this.responsibilityCode != null) && (this.responsibilityCode.ToString().Trim() != "")))
+            if (((this.responsibilityCode != null) && (this.responsibilityCode.Trim() != "")))
             {
                 XmlNode xidpersonResponsibility = doc.CreateElement("personResponsibility");
                 xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "responsibilityCode", "");
                 xidAtributo.Value = _responsibilityCode;
                 xidpersonResponsibility.Attributes.SetNamedItem(xidAtributo);
 
-                if (((this.responsibilityDescription != null) && (this.responsibilityDescription.ToString().Trim() != "")))
+                if (((this.responsibilityDescription != null) && (this.responsibilityDescription.Trim() != "")))
                 {
                     xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "responsibilityDescription", "");
                     xidAtributo.Value = _responsibilityDescription;

@@ -49,7 +49,7 @@ namespace Sex
             xidAtributo.Value = _sexCode;
             xidPersonSex.Attributes.SetNamedItem(xidAtributo);
 
-            if (((this.sexDescription != null) && (this.sexDescription.ToString().Trim() != "")))
+            if (((this.sexDescription != null) && (this.sexDescription.Trim() != "")))
             {
                 xidAtributo = doc.CreateNode(XmlNodeType.Attribute, "sexDescription", "");
                 xidAtributo.Value = _sexDescription;

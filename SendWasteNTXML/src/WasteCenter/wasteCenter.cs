@@ -180,7 +180,7 @@ namespace WasteCenter
             }
 
             // An empty or whitespace-only PRTR value leaves the centerPRTR element out entirely.
-            if ((((centerPRTR != null) && (centerPRTR.ToString().Trim() != ""))))
+            if ((((centerPRTR != null) && (centerPRTR.Trim() != ""))))
             {
                 xElemento = doc.CreateElement("centerPRTR");
                 xValor = doc.CreateNode(XmlNodeType.Text, "", "");

@@ -149,7 +149,7 @@ namespace WasteTransferOperatorCenterEntity {
             resultado.AppendChild(entityName.Serializar(doc));
             // Unlike the other centre classes, a whitespace-only commercial name is left out too.
             // For example, "  " produces no element.
-            if (entityCommercialName != null && entityCommercialName.ToString().Trim() != "") {
+            if (entityCommercialName != null && entityCommercialName.Trim() != "") {
                 nodoEntityCommercialName = doc.CreateElement("entityCommercialName");
                 nodoEntityCommercialNameValue = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
                 nodoEntityCommercialNameValue.Value = this._entityCommercialName;
@@ -166,7 +166,7 @@ namespace WasteTransferOperatorCenterEntity {
             childnode.Attributes.SetNamedItem(nodoAtributo);
             // The same blank test as for the commercial name applies to the description, so "" and
             // " " both omit it.
-            if (operatorTypeDescription != null && operatorTypeDescription.ToString().Trim() != "") {
+            if (operatorTypeDescription != null && operatorTypeDescription.Trim() != "") {
                 nodoAtributo = doc.CreateNode(XmlNodeType.Attribute, "operatorTypeDescription", "");
                 nodoAtributo.Value = this._operatorTypeDescription;
                 childnode.Attributes.SetNamedItem(nodoAtributo);
