@@ -150,12 +150,11 @@ namespace Residue
                 xidAtributo.Value = _extendedLERDenomination;
                 xidNTResidueIdentification.Attributes.SetNamedItem(xidAtributo);
             }
-            XmlNode xresidueBag;
             if (this.residueBag != null)
             {
                 XmlNode xidresidueBag = null;
                 xidresidueBag = doc.CreateElement("residueBag");
-                xresidueBag = xidNTResidueIdentification.AppendChild(residueBag.Serializar(doc, xidresidueBag));
+                xidNTResidueIdentification.AppendChild(residueBag.Serializar(doc, xidresidueBag));
             }
 
             if (((this.residueDescription != null)))
@@ -168,10 +167,9 @@ namespace Residue
                 xidNTResidueIdentification.AppendChild(xidresidueDescription);
             }
 
-            // The xresidueBag variable is reused here as the residueTables wrapper. The tables
-            // element is always emitted, after the bag and the description.
-            xresidueBag = doc.CreateElement("residueTables");
-            xidNTResidueIdentification.AppendChild(residueTables.Serializar(doc, xresidueBag));
+            // The tables element is always emitted, after the bag and the description.
+            XmlNode xresidueTables = doc.CreateElement("residueTables");
+            xidNTResidueIdentification.AppendChild(residueTables.Serializar(doc, xresidueTables));
             return xidNTResidueIdentification;
         }
     }

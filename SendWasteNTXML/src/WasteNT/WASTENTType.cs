@@ -536,7 +536,6 @@ namespace WasteNT {
             // entry is appended straight to the root in list order.
             if (_NTFinalAdresseeData != null) {
                 foreach (WasteFinalManagerCenterEntity.wasteFinalManagerCenterEntity wasteFinalManagerCenterEntity in _NTFinalAdresseeData) {
-                    obj_hijo = doc.CreateElement("NTFinalAdresseeData");
                     obj_raiz.AppendChild(wasteFinalManagerCenterEntity.Serializar(doc));
                 }
             }
