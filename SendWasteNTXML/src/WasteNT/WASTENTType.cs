@@ -1418,8 +1418,8 @@ namespace WasteOperatorCenterCALDERIO {
                         CargarEntityCenter(obj_nodo);
                         break;
                     case "wasteoperatortype":
-                        // The operator type code is an attribute of wasteOperatorType, unlike the
-                        // CALDERIO transporter type code, which is element text.
+                        // The operator type code is an attribute of wasteOperatorType, as the
+                        // CALDERIO transporter type code is of wasteTransporterType.
                         foreach (System.Xml.XmlAttribute obj_atrib in obj_nodo.Attributes) {
                             switch (obj_atrib.Name.ToLower()) {
                                 case "operatortypecode":
