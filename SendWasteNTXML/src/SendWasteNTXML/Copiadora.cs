@@ -25,8 +25,7 @@ namespace SendWasteNTXML
             // preserveObjectReferences is true, so shared references and cycles come out shared in
             // the copy. int.MaxValue lifts the item limit on large graphs.
             DataContractSerializer serializer = new DataContractSerializer(fuente.GetType(), null, int.MaxValue, false, true, null);
-            Stream stream = new MemoryStream();
-            using (stream)
+            using (Stream stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, fuente);
                 // The stream must be rewound before reading, or ReadObject starts at the end of

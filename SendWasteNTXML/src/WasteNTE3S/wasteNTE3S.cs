@@ -255,8 +255,7 @@ namespace WasteNTE3S
 
             System.Runtime.Serialization.IFormatter formatter =
                 new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            Stream stream = new MemoryStream();
-            using (stream)
+            using (Stream stream = new MemoryStream())
             {
                 formatter.Serialize(stream, fuente);
                 // Rewinds the stream so Deserialize reads from the start of what was just written.
