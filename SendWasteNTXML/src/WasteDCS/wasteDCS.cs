@@ -370,12 +370,9 @@ namespace WasteDCS
                                     }
                                     break;
                                 case "dcsacceptancedata":                                    
-                                    // The loop variable shadows the DCSAcceptance property inside
-                                    // this loop. The value itself goes to the _DCSAcceptance
-                                    // field.
-                                    foreach (XmlNode DCSAcceptance in nodoElementos.ChildNodes)
+                                    foreach (XmlNode nodoAceptacion in nodoElementos.ChildNodes)
                                     {
-                                        switch (DCSAcceptance.Name.ToLower())
+                                        switch (nodoAceptacion.Name.ToLower())
                                         {
                                             case "dcseffects":                                               
                                                 // Same lazy rule as the transporters: null when
@@ -386,45 +383,45 @@ namespace WasteDCS
                                                     _DCSEffects = new List<effectBlock>();
                                                 }
                                                 effectBlock entidadEffectblock = new effectBlock();
-                                                entidadEffectblock.CargarXml(DCSAcceptance);
+                                                entidadEffectblock.CargarXml(nodoAceptacion);
                                                 _DCSEffects.Add(entidadEffectblock);
                                                 break;
                                             // An empty element leaves its value unset, for
                                             // these fields as for DCSRefusedAction and its date.
                                             case "dcsrealquantity":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSRealQuantity = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSRealQuantity = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                             case "dcsacceptance":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSAcceptance = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSAcceptance = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                             case "dcsacceptancedate":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSAcceptanceDate = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSAcceptanceDate = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                             case "dcsrefusedaction":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSRefusedAction = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSRefusedAction = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                             case "dcsrefusedactiondate":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSRefusedActionDate = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSRefusedActionDate = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                             case "dcsdeliverydate":
-                                                if (DCSAcceptance.ChildNodes[0] != null)
+                                                if (nodoAceptacion.ChildNodes[0] != null)
                                                 {
-                                                    _DCSDeliveryDate = DCSAcceptance.ChildNodes[0].Value;
+                                                    _DCSDeliveryDate = nodoAceptacion.ChildNodes[0].Value;
                                                 }
                                                 break;
                                         }

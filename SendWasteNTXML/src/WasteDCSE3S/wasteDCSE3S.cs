@@ -412,9 +412,9 @@ namespace WasteDCSE3S
                                 this._DCSTransporterData.Add(_wasteTransporterCenterCALDERIO);
                                 break;
                             case "dcsacceptancedata":
-                                foreach (XmlNode effBlock in residue_node_child.ChildNodes)
+                                foreach (XmlNode acceptance_node in residue_node_child.ChildNodes)
                                 {
-                                    switch (effBlock.Name.ToLower())
+                                    switch (acceptance_node.Name.ToLower())
                                     {
                                         case "dcseffects":
                                             // Effects accumulate the same way as transporters.
@@ -425,34 +425,34 @@ namespace WasteDCSE3S
                                                 _DCSEffects = new List<EffectBlockDCSE3S.effectBlockDCSE3S>();
                                             }
                                             EffectBlockDCSE3S.effectBlockDCSE3S _effectBlock = new EffectBlockDCSE3S.effectBlockDCSE3S();
-                                            _effectBlock.CargarXml(effBlock);
+                                            _effectBlock.CargarXml(acceptance_node);
                                             this._DCSEffects.Add(_effectBlock);
                                             break;
                                         case "dcsrealquantity":
                                             // An empty DCSRealQuantity, DCSAcceptance,
                                             // DCSAcceptanceDate or DCSDeliveryDate has no first
                                             // child and leaves the value unset.
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSRealQuantity = effBlock.ChildNodes[0].Value;
+                                                this._DCSRealQuantity = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsacceptance":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSAcceptance = effBlock.ChildNodes[0].Value;
+                                                this._DCSAcceptance = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsacceptancedate":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSAcceptanceDate = effBlock.ChildNodes[0].Value;
+                                                this._DCSAcceptanceDate = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsdeliverydate":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSDeliveryDate = effBlock.ChildNodes[0].Value;
+                                                this._DCSDeliveryDate = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                     }
