@@ -9,7 +9,7 @@ using AuthorizationId;
 namespace WasteCenter
 {
     /// <summary>
-    /// Maps the producing-centre record to and from XML. Reading uses the element name in lower
+    /// Maps a centre record to and from XML. Reading uses the element name in lower
     /// case, so matching ignores case but keeps any namespace prefix.
     /// </summary>
     public class wasteCenter
