@@ -150,28 +150,26 @@ namespace Residue
                 xidAtributo.Value = _extendedLERDenomination;
                 xidNTResidueIdentification.Attributes.SetNamedItem(xidAtributo);
             }
-            XmlNode xresidueBag;
             if (this.residueBag != null)
             {
                 XmlNode xidresidueBag = null;
                 xidresidueBag = doc.CreateElement("residueBag");
-                xresidueBag = xidNTResidueIdentification.AppendChild(residueBag.Serializar(doc, xidresidueBag));
+                xidNTResidueIdentification.AppendChild(residueBag.Serializar(doc, xidresidueBag));
             }
 
             if (((this.residueDescription != null)))
             {
-                XmlNode xidresiduexValorte = null;
-                xidresiduexValorte = doc.CreateElement("residueDescription");
+                XmlNode xidresidueDescription = null;
+                xidresidueDescription = doc.CreateElement("residueDescription");
                 XmlNode xValor = doc.CreateNode(XmlNodeType.Text, "", "");
                 xValor.Value = _residueDescription;
-                xidresiduexValorte.AppendChild(xValor);
-                xidNTResidueIdentification.AppendChild(xidresiduexValorte);
+                xidresidueDescription.AppendChild(xValor);
+                xidNTResidueIdentification.AppendChild(xidresidueDescription);
             }
 
-            // The xresidueBag variable is reused here as the residueTables wrapper. The tables
-            // element is always emitted, after the bag and the description.
-            xresidueBag = doc.CreateElement("residueTables");
-            xidNTResidueIdentification.AppendChild(residueTables.Serializar(doc, xresidueBag));
+            // The tables element is always emitted, after the bag and the description.
+            XmlNode xresidueTables = doc.CreateElement("residueTables");
+            xidNTResidueIdentification.AppendChild(residueTables.Serializar(doc, xresidueTables));
             return xidNTResidueIdentification;
         }
     }

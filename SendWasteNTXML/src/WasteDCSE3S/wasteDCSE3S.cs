@@ -5,139 +5,6 @@ using System.ServiceModel;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-namespace WasteFinalManagerCenterCALDERIO
-{
-    /// <summary>
-    /// Holds the final destination manager read from XML: its addressee data and the operation code
-    /// applied to the waste.
-    /// </summary>
-    [Serializable]
-    public class wasteFinalManagerCenterCALDERIO
-    {
-        protected WasteManagerCenterCALDERIO.wasteManagerCenterCALDERIO _NTAdresseeData;
-        protected string _operation;
-        public WasteManagerCenterCALDERIO.wasteManagerCenterCALDERIO NTAdresseeData
-        {
-            get{
-                return _NTAdresseeData;
-            }
-            set{
-                _NTAdresseeData = value;
-            }
-        }
-        public string Operation
-        {
-            get{
-                return _operation;
-            }
-            set{
-                _operation = value;
-            }
-        }
-        /// <summary>
-        /// Reads the direct children of the given node. Element names are matched
-        /// case-insensitively, and unknown elements are ignored. An element that appears more than
-        /// once overwrites the earlier value.
-        /// </summary>
-        public void CargarXml(XmlNode obj_raiz)
-        {
-            foreach(XmlNode node in obj_raiz.ChildNodes) {
-                switch (node.Name.ToLower())
-                {
-                    case "adresseedata":
-                        // An existing addressee object is reused, so CargarXml on it fills the
-                        // fields present in this node on top of whatever it already holds.
-                        if (NTAdresseeData == null)
-                        {
-                            NTAdresseeData = new WasteManagerCenterCALDERIO.wasteManagerCenterCALDERIO();
-                        }
-                        NTAdresseeData.CargarXml(node);
-                        break;
-                    case "operation":
-                        // InnerText joins all descendant text, so an empty Operation element gives
-                        // an empty string. A missing one leaves the previous value, which is null
-                        // on a fresh instance.
-                        this._operation = node.InnerText;
-                        break;
-                }
-            }
-        }
-    }
-}
-namespace WasteFinalManagerCenterEntity
-{
-    /// <summary>
-    /// Entity counterpart of the final destination manager. Unlike the CALDERIO form, it can also be
-    /// written back to XML through Serializar.
-    /// </summary>
-    public class wasteFinalManagerCenterEntity
-    {
-        protected WasteManagerCenterEntity.wasteManagerCenterEntity _NTAdresseeData;
-        protected string _operation;
-        public WasteManagerCenterEntity.wasteManagerCenterEntity NTAdresseeData
-        {
-            get{
-                return _NTAdresseeData;
-            }
-            set{
-                _NTAdresseeData = value;
-            }
-        }
-        public string Operation
-        {
-            get{
-                return _operation;
-            }
-            set{
-                _operation = value;
-            }
-        }
-        /// <summary>
-        /// The addressee is created up front because CargarXml and Serializar both dereference it
-        /// without a null check. Setting the property to null afterwards makes both throw.
-        /// </summary>
-        public wasteFinalManagerCenterEntity() {
-            this.NTAdresseeData = new WasteManagerCenterEntity.wasteManagerCenterEntity();
-        }
-        public void CargarXml(XmlNode obj_raiz)
-        {
-            foreach(XmlNode node in obj_raiz.ChildNodes) {
-                switch (node.Name.ToLower())
-                {
-                    case "adresseedata":
-                        // The addressee object built in the constructor is filled in place.
-                        // Repeated AdresseeData elements therefore accumulate into the same object
-                        // rather than replacing it.
-                        NTAdresseeData.CargarXml(node);
-                        break;
-                    case "operation":
-                        this._operation = node.InnerText;
-                        break;
-                }
-            }
-        }
-        /// <summary>
-        /// Builds an NTFinalAdresseeData element owned by the given document, so it can be appended
-        /// only to a node of that same document. The addressee subtree comes first, then Operation.
-        /// Keep this order if the receiving schema checks element sequence.
-        /// </summary>
-        public XmlNode Serializar(XmlDocument doc)
-        {
-            XmlNode xn_root = doc.CreateElement("NTFinalAdresseeData");
-            XmlNode xn_auxiliar = null;
-            XmlNode xn_auxiliar2 = null;
-            xn_root.AppendChild(this.NTAdresseeData.Serializar(doc, "AdresseeData"));
-            xn_auxiliar = doc.CreateElement("Operation");
-            // A text node with a null Value produces an empty Operation element. The Operation
-            // element itself is always written.
-            xn_auxiliar2 = doc.CreateNode(XmlNodeType.Text, "", "");
-            xn_auxiliar2.Value = this.Operation;
-            xn_auxiliar.AppendChild(xn_auxiliar2);
-            xn_root.AppendChild(xn_auxiliar);
-            return xn_root;
-        }
-    }
-}
 namespace WasteDCSE3S
 {
     /// <summary>
@@ -545,9 +412,9 @@ namespace WasteDCSE3S
                                 this._DCSTransporterData.Add(_wasteTransporterCenterCALDERIO);
                                 break;
                             case "dcsacceptancedata":
-                                foreach (XmlNode effBlock in residue_node_child.ChildNodes)
+                                foreach (XmlNode acceptance_node in residue_node_child.ChildNodes)
                                 {
-                                    switch (effBlock.Name.ToLower())
+                                    switch (acceptance_node.Name.ToLower())
                                     {
                                         case "dcseffects":
                                             // Effects accumulate the same way as transporters.
@@ -558,34 +425,34 @@ namespace WasteDCSE3S
                                                 _DCSEffects = new List<EffectBlockDCSE3S.effectBlockDCSE3S>();
                                             }
                                             EffectBlockDCSE3S.effectBlockDCSE3S _effectBlock = new EffectBlockDCSE3S.effectBlockDCSE3S();
-                                            _effectBlock.CargarXml(effBlock);
+                                            _effectBlock.CargarXml(acceptance_node);
                                             this._DCSEffects.Add(_effectBlock);
                                             break;
                                         case "dcsrealquantity":
                                             // An empty DCSRealQuantity, DCSAcceptance,
                                             // DCSAcceptanceDate or DCSDeliveryDate has no first
                                             // child and leaves the value unset.
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSRealQuantity = effBlock.ChildNodes[0].Value;
+                                                this._DCSRealQuantity = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsacceptance":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSAcceptance = effBlock.ChildNodes[0].Value;
+                                                this._DCSAcceptance = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsacceptancedate":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSAcceptanceDate = effBlock.ChildNodes[0].Value;
+                                                this._DCSAcceptanceDate = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                         case "dcsdeliverydate":
-                                            if (effBlock.ChildNodes[0] != null)
+                                            if (acceptance_node.ChildNodes[0] != null)
                                             {
-                                                this._DCSDeliveryDate = effBlock.ChildNodes[0].Value;
+                                                this._DCSDeliveryDate = acceptance_node.ChildNodes[0].Value;
                                             }
                                             break;
                                     }

@@ -1,493 +1,3 @@
-namespace ResultDetail {
-    using System;
-    
-    
-    /// <summary>
-    /// Carries one detail line of a result: a code, a description and a value.
-    /// </summary>
-    [System.Serializable]
-    public class resultDetail {
-        protected string _resultDetailCode;
-        protected string _resultDetailDescription;
-        protected string _resultDetailValue;
-
-        public string resultDetailCode {
-            get {
-                return _resultDetailCode;
-            }
-            set {
-                _resultDetailCode = value;
-            }
-        }
-
-        public string resultDetailDescription {
-            get {
-                return _resultDetailDescription;
-            }
-            set {
-                _resultDetailDescription = value;
-            }
-        }
-
-        public string resultDetailValue {
-            get {
-                return _resultDetailValue;
-            }
-            set {
-                _resultDetailValue = value;
-            }
-        }
-
-        /// <summary>
-        /// Fills the fields from a resultDetail node. Code and description come from attributes and
-        /// the value comes from a child element, all matched by name without regard to case. Names
-        /// that are not listed are ignored.
-        /// </summary>
-        public void CargarXml(System.Xml.XmlNode obj_raiz)
-        {
-            foreach (System.Xml.XmlAttribute objAttribute in obj_raiz.Attributes)
-            {
-                // Each attribute goes through two separate switches. They could be merged, but as
-                // written every attribute is tested against both names.
-                switch (objAttribute.Name.ToLower())
-                {
-                    case "resultdetailcode":
-                        this._resultDetailCode = objAttribute.Value;
-                        break;
-
-                }
-
-                switch (objAttribute.Name.ToLower())
-                {
-                    case "resultdetaildescription":
-                        this._resultDetailDescription = objAttribute.Value;
-                        break;
-
-                }
-            }
-            foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes)
-            {
-                switch (obj_nodo.Name.ToLower())
-                {
-                    case "resultdetailvalue":
-                        // Expects resultDetailValue to contain a text node. An empty element would
-                        // make ChildNodes[0] null and throw.
-                        this._resultDetailValue = obj_nodo.ChildNodes[0].Value;
-                        break;
-
-                }
-            }
-
-        }
-        /// <summary>
-        /// Writes the code and description as attributes onto the element passed in.
-        /// resultDetailCode is always set, even when null. The description and the value element
-        /// are written only when they are not null.
-        /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, System.Xml.XmlNode elemento)
-        {
-            System.Xml.XmlNode XMlAtributo = null;
-
-            XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "resultDetailCode", "");
-            XMlAtributo.Value = _resultDetailCode;
-            elemento.Attributes.SetNamedItem(XMlAtributo);
-
-            if (this.resultDetailDescription != null)
-            {
-                XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "resultDetailDescription", "");
-                XMlAtributo.Value = _resultDetailDescription;
-                elemento.Attributes.SetNamedItem(XMlAtributo);   
-            }
-
-            if (this.resultDetailValue != null)
-            {
-                System.Xml.XmlNode XMlValor = doc.CreateElement("resultDetailValue");
-                XMlValor.AppendChild(doc.CreateTextNode(_resultDetailValue));
-                elemento.AppendChild(XMlValor);
-            }
-
-            return elemento;
-        }
-
-    }
-
-}
-namespace ResultCodification {
-    
-    
-    /// <summary>
-    /// A result code with its description and an optional list of details.
-    /// </summary>
-    [System.Serializable]
-    public class resultCodification {
-        protected string _resultCode;
-        protected string _resultDescription;
-        protected System.Collections.Generic.List<ResultDetail.resultDetail> _resultDetail;
-
-        public string resultCode {
-            get {
-                return _resultCode;
-            }
-            set {
-                _resultCode = value;
-            }
-        }
-
-        public string resultDescription {
-            get {
-                return _resultDescription;
-            }
-            set {
-                _resultDescription = value;
-            }
-        }
-        
-        public System.Collections.Generic.List<ResultDetail.resultDetail> resultDetail {
-            get {
-                return _resultDetail;
-            }
-            set {
-                _resultDetail = value;
-            }
-        }
-
-        /// <summary>
-        /// Reads the code and description from attributes. Every resultDetail child is appended to
-        /// the list in document order, so duplicates are kept.
-        /// </summary>
-        public void CargarXml(System.Xml.XmlNode obj_raiz)
-        {
-            foreach (System.Xml.XmlAttribute objAttribute in obj_raiz.Attributes)
-            {
-                switch (objAttribute.Name.ToLower())
-                {
-                    case "resultcode":
-                        this._resultCode = objAttribute.Value;
-                        break;
-
-                }
-
-                switch (objAttribute.Name.ToLower())
-                {
-                    case "resultdescription":
-                        this._resultDescription = objAttribute.Value;
-                        break;
-
-                }
-            }
-            foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes)
-            {
-                switch (obj_nodo.Name.ToLower())
-                {
-                    case "resultdetail":
-                        // The list is created on the first resultDetail, so it stays null, not
-                        // empty, when the node has no details.
-                        if (this._resultDetail == null)
-                        {
-                            _resultDetail = new System.Collections.Generic.List<ResultDetail.resultDetail>();
-                        }
-                        ResultDetail.resultDetail objResultDetail = new ResultDetail.resultDetail();
-                        objResultDetail.CargarXml(obj_nodo);
-                        _resultDetail.Add(objResultDetail); 
-                        break;
-
-                }
-            }
-
-        }
-        /// <summary>
-        /// Writes resultCode on every call and resultDescription only when it is not null, both as
-        /// attributes of the element supplied by the caller.
-        /// </summary>
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc, System.Xml.XmlNode elemento)
-        {
-            System.Xml.XmlNode XMlAtributo = null;
-
-            XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "resultCode", "");
-            XMlAtributo.Value = _resultCode;
-            elemento.Attributes.SetNamedItem(XMlAtributo);
-
-            if (this.resultDescription != null)
-            {
-                XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "resultDescription", "");
-                XMlAtributo.Value = _resultDescription;
-                elemento.Attributes.SetNamedItem(XMlAtributo);  
-            }
-
-            if (this.resultDetail != null)
-            {
-                foreach (ResultDetail.resultDetail obj in this._resultDetail)
-                {
-                    elemento.AppendChild(obj.Serializar(doc, doc.CreateElement("resultDetail")));
-                }
-            }
-
-            return elemento;
-        }
-
-    }
-}
-namespace ResultWrong {
-    
-    
-    /// <summary>
-    /// Groups the errors and warnings returned by the service.
-    /// </summary>
-    [System.Serializable]
-    public class resultWrong {
-        protected System.Collections.Generic.List<ResultCodification.resultCodification> _resultError;
-        protected System.Collections.Generic.List<ResultCodification.resultCodification> _resultWarning;
-
-        public System.Collections.Generic.List<ResultCodification.resultCodification> resultError {
-            get {
-                return _resultError;
-            }
-            set {
-                _resultError = value;
-            }
-        }
-
-        public System.Collections.Generic.List<ResultCodification.resultCodification> resultWarning {
-            get {
-                return _resultWarning;
-            }
-            set {
-                _resultWarning = value;
-            }
-        }
-
-        /// <summary>
-        /// Sorts the resultError and resultWarning children into two lists and keeps their document
-        /// order. Each list stays null until its first matching child appears.
-        /// </summary>
-        public void CargarXml(System.Xml.XmlNode obj_raiz)
-        {
-            foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes)
-            {
-                switch (obj_nodo.Name.ToLower())
-                {
-                    
-                    case "resulterror":
-                        if (this._resultError == null)
-                        {
-                            _resultError = new System.Collections.Generic.List<ResultCodification.resultCodification>();
-                        }
-                        ResultCodification.resultCodification objResultError = new ResultCodification.resultCodification();
-                        objResultError.CargarXml(obj_nodo);
-                        _resultError.Add(objResultError); 
-                        break;
-                    case "resultwarning":
-                        if (this._resultWarning == null)
-                        {
-                            _resultWarning = new System.Collections.Generic.List<ResultCodification.resultCodification>();
-                        }
-                        ResultCodification.resultCodification objResultWarning = new ResultCodification.resultCodification();
-                        objResultWarning.CargarXml(obj_nodo);
-                        _resultWarning.Add(objResultWarning); 
-                        break;
-
-                }
-            }
-
-        }
-
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc)
-        {
-            System.Xml.XmlNode XMlPadre = doc.CreateElement("resultWrong");
-            
-            if (this.resultError != null)
-            {
-                foreach (ResultCodification.resultCodification obj in this._resultError)
-                {
-                    System.Xml.XmlNode XMlTemp = null;
-                    XMlTemp = doc.CreateElement("resultError");
-                    XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
-                }
-            }
-
-            if (this.resultWarning != null)
-            {
-                foreach (ResultCodification.resultCodification obj in this._resultWarning)
-                {
-                    System.Xml.XmlNode XMlTemp = null;
-                    XMlTemp = doc.CreateElement("resultWarning");
-                    XMlPadre.AppendChild(obj.Serializar(doc, XMlTemp));
-                }
-            }
-
-            return XMlPadre;
-        }
-
-    }
-}
-namespace OutcomingWasteNTE3S {
-    
-    
-    /// <summary>
-    /// The notification document, made of the mitetia envelope holding the waste data plus the csv and
-    /// gde values.
-    /// </summary>
-    public class outcomingWasteNTE3S {
-        protected string _schemaVersion;
-
-        protected WasteNT.wasteNT _wasteNT;
-
-        protected string _csv;
-
-        protected string _gde;
-
-        /// <summary>
-        /// wasteNT is created up front so that Serializar can use it when no XML has been loaded.
-        /// </summary>
-        public outcomingWasteNTE3S(){ 
-            this.wasteNT = new WasteNT.wasteNT(); 
-        }
-
-        public string schemaVersion {
-            get {
-                return _schemaVersion;
-            }
-            set {
-                _schemaVersion = value;
-            }
-        }
-        
-        public WasteNT.wasteNT wasteNT {
-            get {
-                return _wasteNT;
-            }
-            set {
-                _wasteNT = value;
-            }
-        }
-        
-        public string csv {
-            get {
-                return _csv;
-            }
-            set {
-                _csv = value;
-            }
-        }
-        
-        public string gde {
-            get {
-                return _gde;
-            }
-            set {
-                _gde = value;
-            }
-        }
-
-        /// <summary>
-        /// Expects the mitetia envelope as a child of the node passed in. wasteNT is reached through
-        /// mitetia/waste/wasteNT, and csv and gde are siblings of mitetia.
-        /// </summary>
-        public void CargarXml(System.Xml.XmlNode obj_raiz)
-        {
-            foreach (System.Xml.XmlNode obj_nodo in obj_raiz.ChildNodes)
-            {
-                switch (obj_nodo.Name.ToLower())
-                {
-                    // schemaVersion is taken from an attribute of mitetia, not from the root node.
-                    case "mitetia":
-                        foreach (System.Xml.XmlAttribute objAttribute in obj_nodo.Attributes)
-                        {
-                            switch (objAttribute.Name.ToLower())
-                            {
-                                case "schemaversion":
-                                    this._schemaVersion = objAttribute.Value;
-                                    break;
-                            }
-                        }
-                        foreach (System.Xml.XmlNode obj_nodo_hijo in obj_nodo.ChildNodes)
-                        {
-                            switch (obj_nodo_hijo.Name.ToLower())
-                            {
-                                case "waste":
-                                    foreach (System.Xml.XmlNode obj_nodo_hijo_hijo in obj_nodo_hijo.ChildNodes)
-                                    {
-                                        switch (obj_nodo_hijo_hijo.Name.ToLower())
-                                        {
-                                            // A later wasteNT element replaces an earlier one, so
-                                            // only the last one is kept.
-                                            case "wastent":
-                                                this.wasteNT = new WasteNT.wasteNT();
-                                                this.wasteNT.CargarXml(obj_nodo_hijo_hijo);
-                                                break;
-                                        }
-                                    }
-                                    break;
-                            }
-                        }
-                        break;
-                    // csv and gde are optional texts. An empty element leaves the previous value
-                    // unchanged instead of throwing.
-                    case "csv":
-                        if (obj_nodo.ChildNodes[0] != null)
-                        {
-                            this._csv = obj_nodo.ChildNodes[0].Value;
-                        }   
-                        break;
-                    case "gde":
-                        if (obj_nodo.ChildNodes[0] != null)
-                        {
-                            this._gde = obj_nodo.ChildNodes[0].Value;
-                        }
-                        break;
-                }
-            }
-
-        }
-
-        public System.Xml.XmlNode Serializar(System.Xml.XmlDocument doc)
-        {
-            System.Xml.XmlNode XMlPadre = null;
-            System.Xml.XmlNode XMlNodo = null;
-            System.Xml.XmlNode XMlHijo = null;
-            System.Xml.XmlNode XMlAtributo = null;
-
-
-
-            // schemaVersion is written only when it is not null. The waste/wasteNT wrapper is
-            // always built. csv and gde follow mitetia as its siblings, so all go in a fragment.
-            System.Xml.XmlNode XMlFragmento = doc.CreateDocumentFragment();
-            XMlPadre = doc.CreateElement("mitetia");
-            if (this.schemaVersion != null)
-            {
-                XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "schemaVersion", "");
-                XMlAtributo.Value = _schemaVersion;
-                XMlPadre.Attributes.SetNamedItem(XMlAtributo);
-            }
-            
-            XMlNodo = doc.CreateElement("waste");
-            // Relies on wasteNT being non-null. The constructor guarantees this unless it is later
-            // assigned null.
-            XMlNodo.AppendChild(this.wasteNT.Serializar(doc));
-            XMlPadre.AppendChild(XMlNodo);
-            XMlFragmento.AppendChild(XMlPadre);
-            
-            if (this.csv != null)
-            {
-                XMlHijo = doc.CreateElement("csv");
-                XMlHijo.AppendChild(doc.CreateTextNode(_csv));
-                XMlFragmento.AppendChild(XMlHijo);
-            }
-
-            if (this.gde != null)
-            {
-                XMlHijo = doc.CreateElement("gde");
-                XMlHijo.AppendChild(doc.CreateTextNode(_gde));
-                XMlFragmento.AppendChild(XMlHijo);
-            }
-
-
-            return XMlFragmento;
-        }
-
-    }
-
-}
 namespace EntityId {
     
     
@@ -553,7 +63,7 @@ namespace EntityId {
             System.Xml.XmlNode XMlPadre = null;
             System.Xml.XmlNode XMlNodo = null;
 
-            if (this.nationalId != null && this.nationalId.ToString().Trim() != "")
+            if (this.nationalId != null && this.nationalId.Trim() != "")
             {
                 XMlPadre = doc.CreateElement("nationalId");
                 XMlNodo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
@@ -562,7 +72,7 @@ namespace EntityId {
                 elemento.AppendChild(XMlPadre);
             }
 
-            if (this.foreignerId != null && this.foreignerId.ToString().Trim() != "")
+            if (this.foreignerId != null && this.foreignerId.Trim() != "")
             {
                 XMlPadre = doc.CreateElement("foreignerId");
                 XMlNodo = doc.CreateNode(System.Xml.XmlNodeType.Text, "", "");
@@ -740,7 +250,7 @@ namespace SpanishCenterId {
             XMlAtributo.Value = _centerCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.centerDenomination != null && this.centerDenomination.ToString().Trim() != "")
+            if (this.centerDenomination != null && this.centerDenomination.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "centerDenomination", "");
                 XMlAtributo.Value = _centerDenomination;
@@ -811,7 +321,7 @@ namespace MunicipalityData {
             XMlAtributo.Value = _municipalityCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.municipalityName != null && this.municipalityName.ToString().Trim() != "")
+            if (this.municipalityName != null && this.municipalityName.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "municipalityName", "");
                 XMlAtributo.Value = _municipalityName;
@@ -883,7 +393,7 @@ namespace Association {
             XMlAtributo.Value = _associationCode;
             XMlPadre.Attributes.SetNamedItem(XMlAtributo);
 
-            if (this.associationDescription != null && this.associationDescription.ToString().Trim() != "")
+            if (this.associationDescription != null && this.associationDescription.Trim() != "")
             {
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "associationDescription", "");
                 XMlAtributo.Value = _associationDescription;
@@ -1497,14 +1007,14 @@ namespace SpanishAddress {
 
             // country is omitted when its code is null or only whitespace. For example, "  "
             // produces no country element. countryName is checked the same way.
-            if (this.countryCode != null && this.countryCode.ToString().Trim() != "")
+            if (this.countryCode != null && this.countryCode.Trim() != "")
             {
                 System.Xml.XmlNode XMlRamaC = doc.CreateElement("country");
                 XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "countryCode", "");
                 XMlAtributo.Value = _countryCode;
                 XMlRamaC.Attributes.SetNamedItem(XMlAtributo);
 
-                if (this.countryName != null && this.countryName.ToString().Trim() != "")
+                if (this.countryName != null && this.countryName.Trim() != "")
                 {
                     XMlAtributo = doc.CreateNode(System.Xml.XmlNodeType.Attribute, "countryName", "");
                     XMlAtributo.Value = _countryName;
