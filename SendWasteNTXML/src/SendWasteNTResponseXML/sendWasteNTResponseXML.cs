@@ -64,16 +64,16 @@ namespace SendWasteNTResponseXML
         public XmlNode Serializar(XmlDocument doc)
         {
             XmlNode elemento = null,
-                    namespc = null;
+                    xml_sub = null;
             elemento = doc.CreateElement("sendWasteNTResponse");
-            namespc = doc.CreateElement("ns1:result");
-            namespc.AppendChild(_result.Serializar(doc));
-            elemento.AppendChild(namespc);
+            xml_sub = doc.CreateElement("ns1:result");
+            xml_sub.AppendChild(_result.Serializar(doc));
+            elemento.AppendChild(xml_sub);
             if (outcomingWasteNT != null)
             {
-                namespc = doc.CreateElement("ns1:outcomingWasteNT");
-                namespc.AppendChild(_outcomingWasteNT.Serializar(doc));
-                elemento.AppendChild(namespc);
+                xml_sub = doc.CreateElement("ns1:outcomingWasteNT");
+                xml_sub.AppendChild(_outcomingWasteNT.Serializar(doc));
+                elemento.AppendChild(xml_sub);
             }
             return elemento;
         }
@@ -86,28 +86,28 @@ namespace SendWasteNTResponseXML
         public XmlNode Serializar(XmlDocument doc, XmlNode xNodes)
         {
             XmlNode elemento = null,
-                    namespc = null;
+                    xml_sub = null;
             elemento = doc.CreateElement("sendWasteNTResponse");
-            namespc = doc.CreateElement("ns1:result");
+            xml_sub = doc.CreateElement("ns1:result");
 
             if (xNodes != null)
             {
                 XmlNode node = doc.ImportNode(xNodes, true);
-                namespc.AppendChild(node);
+                xml_sub.AppendChild(node);
 
             }
 
-            elemento.AppendChild(namespc);
+            elemento.AppendChild(xml_sub);
             // The ns1:outcomingWasteNT element is always present. It is filled only when an NT
             // code exists, and it is empty otherwise. A non-null outcomingWasteNT needs a non-null
             // wasteNT, or the NTCode check throws.
-            namespc = doc.CreateElement("ns1:outcomingWasteNT");
+            xml_sub = doc.CreateElement("ns1:outcomingWasteNT");
             if (outcomingWasteNT != null && !string.IsNullOrEmpty(outcomingWasteNT.wasteNT.NTCode))
             {
-                namespc.AppendChild(_outcomingWasteNT.Serializar(doc));
+                xml_sub.AppendChild(_outcomingWasteNT.Serializar(doc));
             }
 
-            elemento.AppendChild(namespc);
+            elemento.AppendChild(xml_sub);
             return elemento;
         }
     }
